@@ -133,12 +133,13 @@ namespace ZenvaRen.UI
                         PnlUserSelImage.BringToFront();
                         
                         
+                        ptbUserSelImage.Size = bm.Size;
                         if (bm.Width > AreaWidth)
                         {
                             ptbUserSelImage.Width = AreaWidth;
                             ptbUserSelImage.Height = (bm.Height * AreaWidth) / bm.Width;                            
                         }
-                        if (bm.Height > AreaHeight)
+                        if (ptbUserSelImage.Height > AreaHeight)
                         {
                             ptbUserSelImage.Height = AreaHeight;
                             ptbUserSelImage.Width = (bm.Width * AreaHeight) / bm.Height;

@@ -113,7 +113,7 @@ namespace ZenvaRen.UI
             // The image is copied into a new Bitmap and the original is disposed, which releases
             // the file that Image.FromFile keeps locked. IniQrCodeLogin relies on this, because it
             // overwrites the same UserAvatar.jpg right after loading it.
-            Image img = Image.FromFile(imgPath);
+            Image img = Image.FromFile(Path.GetFullPath(imgPath));
             Bitmap bmp = new Bitmap(img);
             img.Dispose();
             //返回得到的 Bitmap, 可直接赋给图片框的 Image 属性
@@ -394,9 +394,9 @@ namespace ZenvaRen.UI
                     Image image2 = ZenvaRen.Business.ImageOperate.
                         CutImageEllipse(image, image.Height);
                     //保存到本地
-                    image2.Save(gmsFilePath + @"\"
+                    image2.Save(Path.GetFullPath(gmsFilePath + @"\"
                        + UserLoginPara.Instance.UserEmail
-                       + @"\UserAvatar.jpg");
+                       + @"\UserAvatar.jpg"));
                 }
                 else
                 {

@@ -45,6 +45,7 @@ namespace ZenvaRen.UI
         //本地图片文件
         private string gmsFilePath = CommonPara.GmDocumentPath + "\\ZenvaRens";
         private int imageID = 18;
+        private int lastImageID = 18;
         private bool isLoginSuccess = false;
         //扫码相关
         private string qrCode = CommonMethod.GetMD5("gms" + DateTime.Now.ToFileTime() + CommonMethod.GetMacByWMI()[0]);
@@ -167,6 +168,7 @@ namespace ZenvaRen.UI
                 // This snapshot is what Cancel restores if the user leaves the picker without
                 // confirming.
                 userImage = pnlUserImage100.BackgroundImage;
+                lastImageID = imageID;
                 pnlUserImage40.BackgroundImage = userImage;
                 pnlUserImage40.BackgroundImageLayout = ImageLayout.Stretch;
                 pnlUserImage60.BackgroundImage = userImage;
@@ -224,8 +226,9 @@ namespace ZenvaRen.UI
 
             this.Text = "申请成为图解师";
 
-            // Cancel puts back the image captured when the picker was opened and drops any preview
-            // made since.
+            // Cancel puts back the image and its number captured when the picker was opened and
+            // drops any preview made since.
+            imageID = lastImageID;
             pnlUserImage100.BackgroundImage = userImage;
             pnlUserImage40.BackgroundImage = userImage;
             pnlUserImage40.BackgroundImageLayout = ImageLayout.Stretch;
@@ -625,7 +628,6 @@ namespace ZenvaRen.UI
         #endregion
         #region 登录
         //登录成功事件
-        public delegate void LoginSuccessEventHandle(object sender, CommonPara.LoginArgs e);
         public event LoginSuccessEventHandle LoginSuccessEvent;
         #endregion
 

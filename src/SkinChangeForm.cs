@@ -254,7 +254,7 @@ namespace ZenvaRen.UI
         /// </summary>
         private Bitmap ImageToBitmap(string imgPath)
         {
-            Image img = Image.FromFile(imgPath);
+            Image img = Image.FromFile(Path.GetFullPath(imgPath));
             Bitmap bmp = new Bitmap(img);
             img.Dispose();
             return bmp;
@@ -353,7 +353,7 @@ namespace ZenvaRen.UI
                     // it until their download completes.
                     if (File.Exists(imageList[i]))
                     {
-                        skinImgArray[i].BackgroundImage = Image.FromFile(imageList[i]);
+                        skinImgArray[i].BackgroundImage = Image.FromFile(Path.GetFullPath(imageList[i]));
                         skinImgArray[i].BackgroundImageLayout = ImageLayout.Stretch;
                         skinImgArray[i].Controls.Clear();
                     }

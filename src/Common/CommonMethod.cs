@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace ZenvaRen.Common
 {
@@ -23,5 +27,49 @@ namespace ZenvaRen.Common
             {
             }
         }
+
+        #region 账号
+
+        /// <summary>
+        /// 字符串的MD5（32位小写十六进制）
+        /// </summary>
+        public static string GetMD5(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (byte b in MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text)))
+            {
+                sb.Append(b.ToString("x2"));
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// 本机网卡的MAC地址（WMI在Mono下不可用，改由NetworkInformation读取）
+        /// </summary>
+        public static List<string> GetMacByWMI()
+        {
+            List<string> macList = new List<string>();
+            foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                byte[] mac = nic.GetPhysicalAddress().GetAddressBytes();
+                if (nic.NetworkInterfaceType != NetworkInterfaceType.Loopback && mac.Length > 0)
+                {
+                    macList.Add(BitConverter.ToString(mac).Replace('-', ':'));
+                }
+            }
+            return macList;
+        }
+
+        /// <summary>
+        /// 重置登录信息（保留本地保存的账号）
+        /// </summary>
+        public static void IniUserLoginPara()
+        {
+            Dictionary<string, LocalLoginInfor> localUserDic = UserLoginPara.Instance.LocalUserDic;
+            UserLoginPara.Instance = new UserLoginPara();
+            UserLoginPara.Instance.LocalUserDic = localUserDic;
+        }
+
+        #endregion
     }
 }

@@ -44,6 +44,45 @@ namespace ZenvaRen.Common
         /// </summary>
         public static string PostGetErrInfor = "";
 
+        #region 账号与版本
+
+        /// <summary>
+        /// 本版本的内部版本号（与服务给出的最新内部版本号比较）
+        /// </summary>
+        public const int InternalVersion = 100;
+
+        /// <summary>
+        /// 注册地址（App.config）
+        /// </summary>
+        public static string RegistUrl = Setting("RegistUrl");
+
+        /// <summary>
+        /// 验证邮箱时代替已有密码填入密码框的占位符（含空格，不可能是真密码；服务见其MD5即保留原密码）
+        /// </summary>
+        public static string CheckEmailAutoPwd = "gms keep";
+
+        /// <summary>
+        /// 新版本是否已下载完成
+        /// </summary>
+        public static bool IsUpdateSuccess = false;
+
+        /// <summary>
+        /// 新版本安装包的下载地址（服务给出）
+        /// </summary>
+        public static string UpdateUrl = "";
+
+        /// <summary>
+        /// 验证码邮件类型（发送与校验时须一致）
+        /// </summary>
+        public enum SendVerifyEmailType
+        {
+            RegistEmail,
+            ChangeEmail,
+            ForgetPwdEmail
+        }
+
+        #endregion
+
         /// <summary>
         /// 读取App.config中的地址
         /// </summary>
