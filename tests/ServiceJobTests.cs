@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -6,16 +8,20 @@ using System.Windows.Forms;
 using CCWin.SkinControl;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZenvaRen.Business;
 using ZenvaRen.Common;
 using ZenvaRen.UI;
 
 namespace ZenvaRen.Tests
 {
-    public class AccountTests : IClassFixture<WebServiceFixture>
+    /// <summary>
+    /// The jobs that go through the web service: accounts, QR login, skins, feedback, updates.
+    /// </summary>
+    public class ServiceJobTests : IClassFixture<WebServiceFixture>
     {
         private readonly WebServiceFixture service;
 
-        public AccountTests(WebServiceFixture service)
+        public ServiceJobTests(WebServiceFixture service)
         {
             this.service = service;
             Ui.NewDocumentPath();
@@ -154,9 +160,10 @@ namespace ZenvaRen.Tests
                 Assert.True((bool)service.Call("AppConfirmQrLogin", "key", UserLoginPara.Instance.QrCodekey, "email", "qr@test.example", "pwd", CommonMethod.GetMD5("phone123"))["ok"]);
                 Steps.WaitFor(() => fired && !form.Visible);
                 Assert.Equal("扫码", UserLoginPara.Instance.NickName);
-                using (Image image = Image.FromFile(avatar))
+                using (Bitmap image = new Bitmap(avatar))
                 {
                     Assert.Equal(300, image.Height);
+                    Assert.Equal(0, image.GetPixel(0, 0).A);
                 }
             }
         }
@@ -211,6 +218,77 @@ namespace ZenvaRen.Tests
             }
             Assert.True((bool)Login("forgot@test.example", "newpass1")["ok"]);
             Assert.False((bool)Login("forgot@test.example", "oldpass1")["ok"]);
+        }
+
+        [Fact]
+        public void SkinChangeShowsDownloadsPreviewsAndSavesTheSkin()
+        {
+            ConfigPara.Instance.SkinPara = "";
+            List<string> previews = new List<string>();
+            Panel[] tiles;
+            using (SkinChangeForm form = new SkinChangeForm())
+            {
+                form.RefreshSkin += path => previews.Add(path);
+                form.Show();
+                Panel wall = Ui.Find<Panel>(form, "pnlSkinImg");
+                tiles = wall.Controls.OfType<Panel>().ToArray();
+                Assert.Equal(2, tiles.Length);
+                Assert.Contains(wall.Controls.OfType<Label>(), l => l.Text == "静海");
+                string blue = CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\blue\\";
+                Steps.WaitFor(() => tiles.All(t => t.BackgroundImage != null) && "mtlg".All(p => File.Exists(blue + p + "pic.jpg")));
+                Steps.Raise(tiles[0], "OnMouseEnter");
+                Assert.Equal((string)tiles[0].Tag, previews.Last());
+                Steps.Raise(tiles[0], "OnClick");
+                Assert.False(form.Visible);
+            }
+            ConfigPara.Instance.SkinPara = "";
+            GraphScriptOperate.GetConfigPara(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
+            Assert.Equal(Path.GetDirectoryName((string)tiles[0].Tag), ConfigPara.Instance.SkinPara);
+        }
+
+        [Fact]
+        public void FeedbackReachesTheService()
+        {
+            using (AdviceForm form = new AdviceForm())
+            {
+                form.Show();
+                Steps.Type(form, "txtAdvice", "希望支持竖屏截图");
+                Ui.AnswerNext<PromptForm>("btnOK");
+                Ui.Click(form, "btnSend");
+                Assert.False(form.Visible);
+            }
+            JObject state = JObject.Parse(File.ReadAllText(Path.Combine(service.DataDir, "state.json")));
+            Assert.Equal("希望支持竖屏截图", (string)state["Advices"].Last["Text"]);
+        }
+
+        [Fact]
+        public void UpdateFormDownloadsTheNewerVersion()
+        {
+            service.Call("PublishVersion", "version", "1.1.0", "internalversion", (CommonPara.InternalVersion + 1).ToString());
+            UpdateVersionOperate.GetUpdateInfor();
+            Assert.True(UpdateVersionOperate.GetUpdateInforResult());
+            Assert.True(Convert.ToInt32(ConfigPara.Instance.InternalVersion) > CommonPara.InternalVersion);
+            CommonPara.IsUpdateSuccess = false;
+            using (UpdateForm form = new UpdateForm())
+            {
+                form.Show();
+                Steps.WaitFor(() => !form.Visible);
+            }
+            Assert.True(CommonPara.IsUpdateSuccess);
+            string installer = Application.StartupPath + "\\GM Studio V1.1.0.exe";
+            Assert.Equal("stand-in installer of GM Studio V1.1.0", File.ReadAllText(installer));
+            File.Delete(installer);
+        }
+
+        [Fact]
+        public void AboutShowsNameAndVersion()
+        {
+            using (AboutForm form = new AboutForm())
+            {
+                form.Show();
+                Assert.Equal("GM Studio", Ui.Find<Control>(form, "lblName").Text);
+                Assert.Contains("（" + CommonPara.InternalVersion + "）", Ui.Find<Control>(form, "lblVersion").Text);
+            }
         }
     }
 }
