@@ -22,6 +22,7 @@ namespace ZenvaRen.UI
                 "六、投稿人保留作品的署名权，并同意平台在其产品内展示、推荐该作品。",
                 "七、违反本守则的作品将被下架，情节严重的账号将被停用。"
             };
+            this.ActiveControl = this.btnOK;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
