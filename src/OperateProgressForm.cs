@@ -289,7 +289,7 @@ namespace ZenvaRen.UI
                         }
 
                         //解压作品
-                        zipHandler.UnpackAll(zipFilePath, movieDirPath, "", num =>
+                        zipHandler.UnpackAll(zipFilePath, movieDirPath, CommonPara.GMSPackagePwd, num =>
                         {
                             this.BeginInvoke(new EventHandler((sender, e) =>
                             {

@@ -79,6 +79,7 @@ namespace ZenvaRen.UI
                 // This stays false on every exit path and becomes true only after all captions
                 // have been accepted.
                 CommonPara.IsTransFileFinish = false;
+                Directory.CreateDirectory(gmsQiniuTransTempPath);
 
                 Dictionary<string, QiniuTransImageInfor> imageQiniuTransInfor = new Dictionary<string, QiniuTransImageInfor>();
                 UploadMoviePara.Instance.UploadMovieImageAndIntroDic = new Dictionary<string, string>();
@@ -592,6 +593,7 @@ namespace ZenvaRen.UI
             this.Text = "作品上传";
             this.TitleColor = Color.White;
             this.TitleOffset = new Point(13, 4);
+            this.FormClosing += new FormClosingEventHandler(this.LibraryForm_FormClosing);
             this.pnlTrans.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace ZenvaRen.Common
 {
@@ -22,6 +27,46 @@ namespace ZenvaRen.Common
             catch
             {
             }
+        }
+
+        /// <summary>
+        /// 字符串（UTF-8）的MD5，32位小写
+        /// </summary>
+        public static string GetMD5(string str)
+        {
+            return ToHex(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(str)));
+        }
+
+        /// <summary>
+        /// 文件的MD5，32位小写，失败时返回""
+        /// </summary>
+        public static string GetMD5HashFromFile(string fileName)
+        {
+            try
+            {
+                using (FileStream file = File.OpenRead(fileName))
+                {
+                    return ToHex(MD5.Create().ComputeHash(file));
+                }
+            }
+            catch (Exception ex)
+            {
+                LogException(ex);
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// 本机各网卡的MAC地址
+        /// </summary>
+        public static List<string> GetMacByWMI()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces().Select(n => n.GetPhysicalAddress().ToString()).ToList();
+        }
+
+        private static string ToHex(byte[] bytes)
+        {
+            return string.Concat(bytes.Select(b => b.ToString("x2")));
         }
     }
 }

@@ -45,6 +45,51 @@ namespace ZenvaRen.Common
         public static string PostGetErrInfor = "";
 
         /// <summary>
+        /// 图床上传地址（App.config）
+        /// </summary>
+        public static string QiniuUploadUrl = Setting("QiniuUploadUrl");
+
+        /// <summary>
+        /// 作品包（.gms）的压缩密码（App.config）
+        /// </summary>
+        public static string GMSPackagePwd = Setting("GMSPackagePwd");
+
+        /// <summary>
+        /// 作品脚本文件名（不含扩展名.ges）
+        /// </summary>
+        public static string GraphEditorScript = "GraphEditorScript";
+
+        /// <summary>
+        /// 最后编辑的页码（从1开始）
+        /// </summary>
+        public static int LastEditPageNum = 1;
+
+        /// <summary>
+        /// 解说完成度（百分比，-1为未知）
+        /// </summary>
+        public static int FinishCount = -1;
+
+        /// <summary>
+        /// 最后编辑时间
+        /// </summary>
+        public static string LastEditTime = "";
+
+        /// <summary>
+        /// 作品创建时间
+        /// </summary>
+        public static string CreatTime = "";
+
+        /// <summary>
+        /// 作品总页数
+        /// </summary>
+        public static int TotalPageNum = 0;
+
+        /// <summary>
+        /// 作品上传是否完成（TransFileForm设置）
+        /// </summary>
+        public static bool IsTransFileFinish = false;
+
+        /// <summary>
         /// 读取App.config中的地址
         /// </summary>
         public static string Setting(string key)

@@ -16,6 +16,11 @@ namespace CCWin.SkinControl
             Percentage
         }
 
+        public SkinProgressBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Image Back { get; set; }
         public Image BarBack { get; set; }
         public RoundStyle BarRadiusStyle { get; set; }

@@ -1,0 +1,28 @@
+namespace ZenvaRen.Common
+{
+    /// <summary>
+    /// 作品在服务器上的信息（随.ges脚本保存）
+    /// </summary>
+    public class MovieLinkPara
+    {
+        private static MovieLinkPara instance;
+
+        public static MovieLinkPara Instance
+        {
+            get { return instance ?? (instance = new MovieLinkPara()); }
+        }
+
+        /// <summary>
+        /// 作品编号
+        /// </summary>
+        public string Workid = "";
+        /// <summary>
+        /// 副标题
+        /// </summary>
+        public string PopTitle = "";
+        /// <summary>
+        /// 标签
+        /// </summary>
+        public string PopDesc = "";
+    }
+}
