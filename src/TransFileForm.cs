@@ -416,9 +416,10 @@ namespace ZenvaRen.UI
                 //关闭线程
                 if (UploadThread != null)
                 {
-                    if (UploadThread.IsAlive)
+                    if (UploadThread.IsAlive && !CommonPara.IsTransFileFinish)
                     {
-                        // Closing the form for any reason stops a running upload thread.
+                        // Closing the form stops an upload thread that has not finished; after
+                        // success the thread's own close leaves it to end by itself.
                         UploadThread.Abort();
                     }
                 }

@@ -129,6 +129,7 @@ namespace ZenvaRen.Tests
             {
                 WorksTests.ShowDialog(form);
             }
+            Thread.Sleep(500);
             Assert.True(CommonPara.IsTransFileFinish);
             JObject upload = RecordedUpload();
             Assert.True((bool)upload["Finished"]);
