@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
@@ -31,16 +32,30 @@ namespace ZenvaRen.Common
         #region 账号
 
         /// <summary>
-        /// 字符串的MD5（32位小写十六进制）
+        /// 字符串（UTF-8）的MD5，32位小写
         /// </summary>
-        public static string GetMD5(string text)
+        public static string GetMD5(string str)
         {
-            StringBuilder sb = new StringBuilder();
-            foreach (byte b in MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text)))
+            return ToHex(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(str)));
+        }
+
+        /// <summary>
+        /// 文件的MD5，32位小写，失败时返回""
+        /// </summary>
+        public static string GetMD5HashFromFile(string fileName)
+        {
+            try
             {
-                sb.Append(b.ToString("x2"));
+                using (FileStream file = File.OpenRead(fileName))
+                {
+                    return ToHex(MD5.Create().ComputeHash(file));
+                }
             }
-            return sb.ToString();
+            catch (Exception ex)
+            {
+                LogException(ex);
+                return "";
+            }
         }
 
         /// <summary>
@@ -71,5 +86,10 @@ namespace ZenvaRen.Common
         }
 
         #endregion
+
+        private static string ToHex(byte[] bytes)
+        {
+            return string.Concat(bytes.Select(b => b.ToString("x2")));
+        }
     }
 }
