@@ -43,9 +43,13 @@ namespace ZenvaRen.UI
         LoginUserLocationInfor loginUserLocationInfor;             //登录客户端位置信息
         #endregion
 
-        #region 引入拷贝内存块函数
-        [DllImport("Kernel32.dll", EntryPoint = "RtlMoveMemory", SetLastError = true)]
-        private static extern void CopyMemory(IntPtr Dest, IntPtr src, int Length);
+        #region 拷贝内存块函数（Mono下没有Kernel32的RtlMoveMemory，经托管数组复制）
+        private static void CopyMemory(IntPtr Dest, IntPtr src, int Length)
+        {
+            byte[] data = new byte[Length];
+            Marshal.Copy(src, data, 0, Length);
+            Marshal.Copy(data, 0, Dest, Length);
+        }
         #endregion
 
         #region 引用更改文件显示图标函数
@@ -68,7 +72,7 @@ namespace ZenvaRen.UI
             {
                 base.OnLoad(e);
                 LoadBackgroundImage(this.BackgroundImage);
-                GraphScriptOperate.GetConfigPara(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+                GraphScriptOperate.GetConfigPara(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
                 //获取皮肤资源
                 GetSkinResource();
                 //获取初始菜单高度
@@ -77,7 +81,7 @@ namespace ZenvaRen.UI
                 #region 获取系统中暂存的用户信息
                 GetLocalUserInfor();
                 #endregion
-                GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+                GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
                 CommonPara.StartAppTime = DateTime.Now;
                 AppStartOperateThread = new Thread(AppStartOperate);
                 AppStartOperateThread.Start();
@@ -133,7 +137,7 @@ namespace ZenvaRen.UI
         /// <param name="skinImgPath">图像路径</param>
         private void skinChangeForm_RefreshSkin(string skinImgPath)
         {
-            this.BackgroundImage = Image.FromFile(skinImgPath);
+            this.BackgroundImage = Image.FromFile(Path.GetFullPath(skinImgPath));
             LoadBackgroundImage(this.BackgroundImage);
         }
         #endregion
@@ -165,9 +169,8 @@ namespace ZenvaRen.UI
                         item.Tag = userEmail;
                         item.Font = new Font(txtEmail.Font.FontFamily, 7.5f, txtEmail.Font.Style);
                         item.Text = UserLoginPara.Instance.LocalUserDic[userEmail].NickName + "\n" + userEmail;
-                        if (File.Exists(gmsFilePath + "\\" + userEmail + "\\UserAvatar.jpg"))
                         {
-                            Image img = ImageToBitmap(gmsFilePath + "\\" + userEmail + "\\UserAvatar.jpg");
+                            Image img = File.Exists(gmsFilePath + "\\" + userEmail + "\\UserAvatar.jpg") ? ImageToBitmap(gmsFilePath + "\\" + userEmail + "\\UserAvatar.jpg") : initialImage;
                             item.Image = img;
                             item.Click += new EventHandler(item_Click);
                             this.Invoke(new MethodInvoker(() =>
@@ -345,7 +348,7 @@ namespace ZenvaRen.UI
                     {
                         Image bitMapImage = ImageToBitmap(gmsFilePath + "\\" + txtEmail.Text.Trim() + "\\UserAvatar.jpg");
                         Image cutImage = ImageOperate.CutImageEllipse(bitMapImage, bitMapImage.Height);
-                        cutImage.Save(gmsFilePath + "\\" + txtEmail.Text.Trim() + "\\UserAvatar.jpg");
+                        cutImage.Save(Path.GetFullPath(gmsFilePath + "\\" + txtEmail.Text.Trim() + "\\UserAvatar.jpg"));
                         Image image = ImageToBitmap(gmsFilePath + "\\" + txtEmail.Text.Trim() + "\\UserAvatar.jpg");
                         Bitmap bitmap = new Bitmap(image);
                         image.Dispose();
@@ -357,21 +360,21 @@ namespace ZenvaRen.UI
                     {
                         if (UserLoginPara.Instance.LocalUserDic.ContainsKey(txtEmail.Text.Trim()))
                         {
-                            UserLoginPara.Instance.LocalUserDic[txtEmail.Text].PassWord = EncryptOperate.Encrypt(txtPwd.SkinTxt.Text);
-                            UserLoginPara.Instance.LocalUserDic[txtEmail.Text].NickName = UserLoginPara.Instance.NickName;
+                            UserLoginPara.Instance.LocalUserDic[txtEmail.Text.Trim()].PassWord = EncryptOperate.Encrypt(txtPwd.SkinTxt.Text);
+                            UserLoginPara.Instance.LocalUserDic[txtEmail.Text.Trim()].NickName = UserLoginPara.Instance.NickName;
                         }
                         else
                         {
                             localLoginInfor.PassWord = EncryptOperate.Encrypt(txtPwd.SkinTxt.Text.Trim());
                             localLoginInfor.NickName = UserLoginPara.Instance.NickName;
-                            UserLoginPara.Instance.LocalUserDic.Add(txtEmail.Text, localLoginInfor);
+                            UserLoginPara.Instance.LocalUserDic.Add(txtEmail.Text.Trim(), localLoginInfor);
                         }
                     }
                     else
                     {
                         localLoginInfor.NickName = UserLoginPara.Instance.NickName;
                         if (UserLoginPara.Instance.LocalUserDic.ContainsKey(txtEmail.Text.Trim())) UserLoginPara.Instance.LocalUserDic.Remove(txtEmail.Text.Trim());
-                        UserLoginPara.Instance.LocalUserDic.Add(txtEmail.Text, localLoginInfor);
+                        UserLoginPara.Instance.LocalUserDic.Add(txtEmail.Text.Trim(), localLoginInfor);
                     }
                     if (UserLoginPara.Instance.LocalUserDic.ContainsKey(txtEmail.Text.Trim()))
                     {
@@ -507,7 +510,7 @@ namespace ZenvaRen.UI
                 if (CommonPara.IsUpdateSuccess)
                 {
                     ConfigPara.Instance.StartCount = 0;
-                    GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+                    GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
                     Process.Start(Application.StartupPath + "\\GM Studio V" + ConfigPara.Instance.AppVersion + ".exe");
                     Close();
 
@@ -564,7 +567,10 @@ namespace ZenvaRen.UI
         {
             if (Bmp != null)
             {
-                CopyMemory(ImagePointer, ImageCopyPointer, DataLength);
+                //写回时须锁定位图（libgdiplus在UnlockBits时释放锁定的数据，之前的Scan0已失效）
+                System.Drawing.Imaging.BitmapData bmpData = Bmp.LockBits(new Rectangle(0, 0, 900, 160), System.Drawing.Imaging.ImageLockMode.WriteOnly, Bmp.PixelFormat);
+                CopyMemory(bmpData.Scan0, ImageCopyPointer, DataLength);
+                Bmp.UnlockBits(bmpData);
                 Rectangle Bmprect = new Rectangle(0, 0, 900, 160);
 
                 Stopwatch sw = new Stopwatch();
@@ -584,7 +590,7 @@ namespace ZenvaRen.UI
         private Bitmap ImageToBitmap(string imgPath)
         {
 
-            Image image = Image.FromFile(imgPath);
+            Image image = Image.FromFile(Path.GetFullPath(imgPath));
             Bitmap bitmap = new Bitmap(image);
             image.Dispose();
             return bitmap;
@@ -710,7 +716,7 @@ namespace ZenvaRen.UI
 
                                 this.BeginInvoke(new EventHandler(delegate
                                 {
-                                    this.ptbWeather.BackgroundImage = Image.FromFile(Application.StartupPath + "\\WeatherImages\\" + weatherImageNum + ".png");
+                                    this.ptbWeather.BackgroundImage = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\WeatherImages\\" + weatherImageNum + ".png"));
                                     this.lblTemperature.Text = loginUserLocationInfor.City + loginUserLocationInfor.District + "，" + weather + " " + temp;
                                 }));
                                 xdoc.Load(geFilePath + "\\AQI");
@@ -969,7 +975,7 @@ namespace ZenvaRen.UI
                             userAgreementForm.ShowDialog();
                             break;
                         case "signvip":
-                            this.ThrowInforShowForm(UserLoginPara.Instance.UserGmOptDataMsg);
+                            this.ThrowWarningForm(UserLoginPara.Instance.UserGmOptDataMsg);
                             if (CommonPara.IsDoOperate)
                             {
                                 OpenWebUrl(UserLoginPara.Instance.UserGmOptDataUrl);
@@ -1036,7 +1042,7 @@ namespace ZenvaRen.UI
         {
             try
             {
-                if (CommonMethod.Ping("www.baidu.com"))
+                if (CommonMethod.Ping(CommonPara.PingHost))
                 {
                     ThrowPromptForm("现在有网络啊~");
                 }
@@ -1246,6 +1252,10 @@ namespace ZenvaRen.UI
                 SHChangeNotify(0x08000000, 0x0000, IntPtr.Zero, IntPtr.Zero);//更新系统图标缓存
                 return true;
             }
+            catch (DllNotFoundException)
+            {
+                return false;       //没有Windows外壳（Mono）
+            }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
@@ -1344,9 +1354,9 @@ namespace ZenvaRen.UI
                     System.IO.Directory.CreateDirectory(geFilePath);
                 }
                 GetChineseDate();
-                GraphScriptOperate.GetConfigPara(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+                GraphScriptOperate.GetConfigPara(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
                 ConfigPara.Instance.StartCount++;
-                GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+                GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
 
                 if (!Directory.Exists(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin"))
                 {
@@ -1355,7 +1365,7 @@ namespace ZenvaRen.UI
                 if (!File.Exists(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin\\mpic.jpg"))
                 {
                     Image oldimage = this.BackgroundImage;
-                    oldimage.Save(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin\\mpic.jpg");
+                    oldimage.Save(Path.GetFullPath(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin\\mpic.jpg"));
                 }
                 SetFileExtend();
                 //更新检查
@@ -1381,7 +1391,7 @@ namespace ZenvaRen.UI
             {
                 if (File.Exists(ConfigPara.Instance.SkinPara + "\\mpic.jpg"))
                 {
-                    this.BackgroundImage = Image.FromFile(ConfigPara.Instance.SkinPara + "\\mpic.jpg");
+                    this.BackgroundImage = Image.FromFile(Path.GetFullPath(ConfigPara.Instance.SkinPara + "\\mpic.jpg"));
                     LoadBackgroundImage(this.BackgroundImage);
                 }
                 else
@@ -1389,7 +1399,7 @@ namespace ZenvaRen.UI
                     ConfigPara.Instance.SkinPara = CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin";
                 }
             }
-            GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\MineRexPara\\" + CommonPara.GraphEditorPara);
+            GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
         }
         #endregion
 

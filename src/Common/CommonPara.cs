@@ -129,6 +129,16 @@ namespace ZenvaRen.Common
         public static bool IsTransFileFinish = false;
 
         /// <summary>
+        /// 本机公网IP、IP所在地、天气、空气质量的查询地址（App.config）
+        /// </summary>
+        public static string IpAdressUrl = Setting("IpAdressUrl"), IpLocationUrl = Setting("IpLocationUrl"), WeatherUrl = Setting("WeatherUrl"), AQIUrl = Setting("AQIUrl");
+
+        /// <summary>
+        /// 检查网络时ping的主机（App.config）
+        /// </summary>
+        public static string PingHost = Setting("PingHost");
+
+        /// <summary>
         /// 读取App.config中的地址
         /// </summary>
         public static string Setting(string key)

@@ -21,7 +21,7 @@ app.MapPost("/api/{action}", async (string action, HttpContext ctx) =>
     {
         return Results.Json(new JsonObject { ["ok"] = false, ["msg"] = "no such call: " + action }, statusCode: 404);
     }
-    Request request = new Request(ctx.Request.HasFormContentType ? await ctx.Request.ReadFormAsync() : null);
+    Request request = new Request(ctx.Request.HasFormContentType ? await ctx.Request.ReadFormAsync() : null) { Ip = ctx.Connection.RemoteIpAddress.MapToIPv4().ToString() };
     JsonObject reply;
     lock (service)
     {

@@ -5,6 +5,9 @@ public class Request
 {
     private readonly IFormCollection form;
 
+    /// <summary>The caller's address.</summary>
+    public string Ip;
+
     public Request(IFormCollection form)
     {
         this.form = form;

@@ -13,6 +13,8 @@ public class User
     public int ImgId;
     /// <summary>Where the client goes after login: "main", or "ckemail" for an account whose e-mail is not checked yet.</summary>
     public string OptName;
+    /// <summary>For "signvip": the message the client shows and the page it offers to open.</summary>
+    public string OptMsg = "", OptUrl = "";
 }
 
 public class VerifyCode
@@ -94,8 +96,8 @@ public partial class Service
         reply["avatar"] = user.Avatar;
         reply["optname"] = user.OptName;
         reply["opttitle"] = user.OptName == "ckemail" ? "验证邮箱，成为图解师" : "";
-        reply["optmsg"] = "";
-        reply["opturl"] = "";
+        reply["optmsg"] = user.OptMsg;
+        reply["opturl"] = user.OptUrl;
         return reply;
     }
 
