@@ -64,6 +64,12 @@ namespace ZenvaRen.Tests
         {
             WhenOpen<Form>(dialog =>
             {
+                // Let the dialog finish listing its folder first: a late selection there rewrites the name box.
+                for (int i = 0; i < 10; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
                 dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             }, f => f.GetType().Name == "DialogForm");
