@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using CCWin;              //定义skin标题栏
+using CCWin.SkinControl;
+using Gdu.WinFormUI;
 using ZenvaRen.Common;
 using ZenvaRen.Business;
 using System.IO;
@@ -12,6 +16,370 @@ namespace ZenvaRen.UI
 {
     public partial class FilmInforForm : CCWin.CCSkinMain
     {
+        #region 字段
+        /// <summary>
+        /// 作品创建后刷新作品列表的回调方法
+        /// </summary>
+        /// <param name="movieFile">新作品的文件夹</param>
+        public delegate void RefreshMovieFileEventHandle(string movieFile);
+        /// <summary>
+        /// 作品创建后刷新作品列表的事件
+        /// </summary>
+        public event RefreshMovieFileEventHandle RefreshMovieFile;
+
+        private delegate bool OperateDelegate();
+
+        /// <summary>
+        /// 剪裁编辑框能占的最大宽高
+        /// </summary>
+        private const int AreaWidth = 400;
+        private const int AreaHeight = 300;
+
+        //选择框，及剪裁成图的宽高
+        private Rectangle posterBigImgRect, posterSmallImgRect, posterFirstPageRect;
+        private int posterBigImgEditWidth = 640, posterBigImgEditHeight = 460;
+        private int posterSmallImgEditWidth = 640, posterSmallImgEditHeight = 230;
+        private int posterFirstPageEditWidth = 960, posterFirstPageEditHeight = 540;
+        //上一次放得下的滑块值和选择框大小
+        private int lastBigImgTbValue, lastBigImgSelectWidth, lastBigImgSelectHeight;
+        private int lastSmallImgTbValue, lastSmallImgSelectWidth, lastSmallImgSelectHeight;
+        private int lastFirstPageTbValue, lastFirstPageSelectWidth, lastFirstPageSelectHeight;
+        private int mouseLocationX, mouseLocationY;
+        private bool canMove;
+
+        private Image posterBigImage, posterSmallImage, posterFirstPageImage, originalFirstImage;
+        private Bitmap posterBMP, posterAimMap, GaussianBlurBmp;
+        private string posterBigImgSelectPath, posterSmallImgSelectPath, posterFirstPageSelectPath;
+        /// <summary>
+        /// 标题后的季、集，如“第2季第3集”，电影为空
+        /// </summary>
+        private string filmSE = "";
+        private string gmPosterTempPath = CommonPara.GmDocumentPath + "\\GraphEditor\\PosterTemp";
+        private string gmLibraryPath = CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary";
+        private string filmFoldName, selectImageFold, addMovieFile;
+        private List<string> imgList;
+        private UserMovieFileInfor userCreatMovieFileInfor;
+        #endregion
+
+        /// <summary>
+        /// 填写影片信息：info为null时创建新作品，否则编辑该作品的信息
+        /// </summary>
+        /// <param name="dbUrl">豆瓣链接</param>
+        /// <param name="info">要编辑的作品信息</param>
+        public FilmInforForm(string dbUrl, UserMovieFileInfor info)
+        {
+            InitializeComponent();
+            txtFirstImageTitle.SkinTxt.TextChanged += new EventHandler(txtFirstImageTitle_SkinTxt_TextChanged);
+            txtFirstImageSubTitle.SkinTxt.TextChanged += new EventHandler(txtFirstImageSubTitle_SkinTxt_TextChanged);
+            Directory.CreateDirectory(gmPosterTempPath);
+            lblBigImgUserName.Text = UserLoginPara.Instance.NickName;
+            lblSmallImgUserName.Text = UserLoginPara.Instance.NickName;
+            userCreatMovieFileInfor = info ?? new UserMovieFileInfor();
+            if (!string.IsNullOrEmpty(dbUrl))
+            {
+                userCreatMovieFileInfor.DbUrl = dbUrl;
+            }
+            if (info != null)
+            {
+                rdbSingleTV.Checked = info.FilmType == rdbSingleTV.Text;
+                rdbSeasonTV.Checked = info.FilmType == rdbSeasonTV.Text;
+                SetSeasonEpisode(rdbSeasonTV.Checked, !rdbMovie.Checked);
+                txtFilmName.SkinTxt.Text = info.FilmName;
+                txtSubHead.SkinTxt.Text = info.SubTitle;
+                txtSeason.SkinTxt.Text = info.Season;
+                txtEpisode.SkinTxt.Text = info.Episode;
+                txtDirector.SkinTxt.Text = info.Director;
+                txtStarring.SkinTxt.Text = info.Starring;
+                txtScore.SkinTxt.Text = info.Score;
+                txtFilmYear.SkinTxt.Text = info.FilmYear;
+                txtFilmPosition.SkinTxt.Text = info.FilmPosition;
+                txtEditorNote.SkinTxt.Text = info.EditorNote;
+                txtFilmIntro.SkinTxt.Text = info.FilmIntro;
+                foreach (SkinCheckBox chk in pnlFilmInfo.Controls.OfType<SkinCheckBox>())
+                {
+                    chk.Checked = info.Tags.Split('/').Contains(chk.Text);
+                }
+                //编辑信息时只有信息页，“提交修改”代替“下一步”
+                btnToBigImage.Visible = false;
+                btnCommitChange.Visible = true;
+            }
+        }
+
+        #region 影片信息
+        private void rdbMovie_Click(object sender, EventArgs e)
+        {
+            SetSeasonEpisode(false, false);
+        }
+
+        private void rdbSingleTV_Click(object sender, EventArgs e)
+        {
+            SetSeasonEpisode(false, true);
+        }
+
+        private void rdbSeasonTV_Click(object sender, EventArgs e)
+        {
+            SetSeasonEpisode(true, true);
+        }
+
+        /// <summary>
+        /// 电影不填季、集，单季剧只填集，多季剧填季和集
+        /// </summary>
+        private void SetSeasonEpisode(bool hasSeason, bool hasEpisode)
+        {
+            txtSeason.Enabled = hasSeason;
+            txtEpisode.Enabled = hasEpisode;
+            if (!hasSeason)
+            {
+                txtSeason.SkinTxt.Text = "";
+            }
+            if (!hasEpisode)
+            {
+                txtEpisode.SkinTxt.Text = "";
+            }
+        }
+
+        /// <summary>
+        /// 读取信息页到作品信息，标题、季集或类型没填好时提示
+        /// </summary>
+        /// <returns>是否填好</returns>
+        private bool ReadFilmInfor()
+        {
+            List<string> tags = new List<string>();
+            //按界面上的先后顺序（控件添加顺序的反序）
+            foreach (SkinCheckBox chk in pnlFilmInfo.Controls.OfType<SkinCheckBox>().Reverse())
+            {
+                if (chk.Checked)
+                {
+                    tags.Add(chk.Text);
+                }
+            }
+            if (txtFilmName.SkinTxt.Text.Trim() == "")
+            {
+                ThrowPromptForm("请填写标题~");
+                return false;
+            }
+            if ((txtSeason.Enabled && txtSeason.SkinTxt.Text.Trim() == "") || (txtEpisode.Enabled && txtEpisode.SkinTxt.Text.Trim() == ""))
+            {
+                ThrowPromptForm("请填写第几季、第几集~");
+                return false;
+            }
+            if (tags.Count == 0 || tags.Count > 3)
+            {
+                ThrowPromptForm("作品类型请勾选一到三个~");
+                return false;
+            }
+            userCreatMovieFileInfor.FilmType = rdbSeasonTV.Checked ? rdbSeasonTV.Text : rdbSingleTV.Checked ? rdbSingleTV.Text : rdbMovie.Text;
+            userCreatMovieFileInfor.FilmName = txtFilmName.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.SubTitle = txtSubHead.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Season = txtSeason.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Episode = txtEpisode.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Director = txtDirector.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Starring = txtStarring.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Score = txtScore.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.FilmYear = txtFilmYear.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.FilmPosition = txtFilmPosition.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.EditorNote = txtEditorNote.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.FilmIntro = txtFilmIntro.SkinTxt.Text.Trim();
+            userCreatMovieFileInfor.Tags = string.Join("/", tags);
+            filmSE = (txtSeason.Enabled ? "第" + userCreatMovieFileInfor.Season + "季" : "") + (txtEpisode.Enabled ? "第" + userCreatMovieFileInfor.Episode + "集" : "");
+            return true;
+        }
+
+        private void btnToBigImage_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ReadFilmInfor())
+                {
+                    //封面预览里的片名、副标题、类型
+                    lblBigImgMovieName.Text = userCreatMovieFileInfor.FilmName + filmSE;
+                    lblSmallImgFilmName.Text = userCreatMovieFileInfor.FilmName + filmSE;
+                    lblBigImgSubtitle.Text = userCreatMovieFileInfor.SubTitle;
+                    lblSmallImgSubTitle.Text = userCreatMovieFileInfor.SubTitle;
+                    lblBigImgMovieType.Text = userCreatMovieFileInfor.Tags;
+                    string[] tags = userCreatMovieFileInfor.Tags.Split('/');
+                    SkinLabel[] typeLabels = { lblFilmType1, lblFilmType2, lblFilmType3 };
+                    for (int i = 0; i < typeLabels.Length; i++)
+                    {
+                        typeLabels[i].Text = i < tags.Length ? tags[i] : "";
+                        typeLabels[i].Parent.Visible = i < tags.Length;
+                    }
+                    ShowStepPanel(pnlBigImage);
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        private void btnCommitChange_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ReadFilmInfor())
+                {
+                    UserMovieFileOperate.UpdateMovieInfor(userCreatMovieFileInfor);
+                    if (UserMovieFileOperate.GetUpdateMovieInforResult())
+                    {
+                        ThrowPromptForm("修改成功~");
+                        Close();
+                    }
+                    else
+                    {
+                        ThrowErrorForm(CommonPara.PostGetErrInfor);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 只显示向导的这一步
+        /// </summary>
+        private void ShowStepPanel(SkinPanel stepPanel)
+        {
+            foreach (Control panel in pnlfilmInforEditor.Controls)
+            {
+                panel.Visible = panel == stepPanel;
+            }
+            stepPanel.BringToFront();
+        }
+
+        /// <summary>
+        /// 这一步已有成图才进下一步
+        /// </summary>
+        private void ShowNextStep(Image poster, string noPosterPrompt, SkinPanel nextPanel)
+        {
+            if (poster == null)
+            {
+                ThrowPromptForm(noPosterPrompt);
+            }
+            else
+            {
+                ShowStepPanel(nextPanel);
+            }
+        }
+        #endregion
+
+        #region 大图剪裁主体
+        private void btnImportBigImage_Click(object sender, EventArgs e)
+        {
+            ImportPosterImage("封面大图选择", ptbBigImageEdit, tbBigImage, ref posterBigImgRect, ref posterBigImgSelectPath, posterBigImgEditHeight, posterBigImgEditWidth);
+            tbBigImage_MouseUp(null, null);
+        }
+
+        private void tbBigImage_ValueChanged(object sender, EventArgs e)                  //控制选择框大小
+        {
+            if (ptbBigImageEdit.Image != null)
+            {
+                posterBigImgRect.Width = ptbBigImageEdit.Width * tbBigImage.Value / 100;
+                posterBigImgRect.Height = posterBigImgRect.Width * posterBigImgEditHeight / posterBigImgEditWidth;
+                //出界时恢复上一次放得下的大小
+                if (posterBigImgRect.Right > ptbBigImageEdit.Width || posterBigImgRect.Bottom > ptbBigImageEdit.Height)
+                {
+                    posterBigImgRect.Size = new Size(lastBigImgSelectWidth, lastBigImgSelectHeight);
+                    tbBigImage.Value = lastBigImgTbValue;
+                }
+                lastBigImgTbValue = tbBigImage.Value;
+                lastBigImgSelectWidth = posterBigImgRect.Width;
+                lastBigImgSelectHeight = posterBigImgRect.Height;
+                ptbBigImageEdit.Invalidate();
+            }
+        }
+
+        private void tbBigImage_MouseUp(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                ShowPosterView(ptbBigImageEdit, ptbBigImageShow, ref posterBigImage, posterBigImgSelectPath, posterBigImgRect, posterBigImgEditHeight, posterBigImgEditWidth);
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        private void ptbBigImageEdit_MouseDown(object sender, MouseEventArgs e)           //按在选框内才可移动
+        {
+            canMove = posterBigImgRect.Contains(e.Location);
+            mouseLocationX = e.X;
+            mouseLocationY = e.Y;
+        }
+
+        private void ptbBigImageEdit_MouseMove(object sender, MouseEventArgs e)           //移动选框，不出界
+        {
+            if (canMove)
+            {
+                posterBigImgRect.Offset(e.X - mouseLocationX, e.Y - mouseLocationY);
+                mouseLocationX = e.X;
+                mouseLocationY = e.Y;
+                posterBigImgRect.X = Math.Min(Math.Max(posterBigImgRect.X, 0), ptbBigImageEdit.Width - posterBigImgRect.Width);
+                posterBigImgRect.Y = Math.Min(Math.Max(posterBigImgRect.Y, 0), ptbBigImageEdit.Height - posterBigImgRect.Height);
+                ptbBigImageEdit.Invalidate();
+            }
+        }
+
+        private void ptbBigImageEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            canMove = false;
+            tbBigImage_MouseUp(null, null);
+        }
+
+        private void ptbBigImageEdit_Paint(object sender, PaintEventArgs e)
+        {
+            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(0, 170, 255), 3), posterBigImgRect);     //绘制选择框
+        }
+
+        private void ptbBigImageEdit_SizeChanged(object sender, EventArgs e)
+        {
+            //窗体不能最大化，编辑框同小图、首页图一样留在原位
+        }
+
+        private void btnBackToFilmInfor_Click(object sender, EventArgs e)
+        {
+            ShowStepPanel(pnlFilmInfo);
+        }
+
+        private void btnToSmallImage_Click(object sender, EventArgs e)
+        {
+            ShowNextStep(posterBigImage, "没有选择封面大图~", pnlSmallImage);
+        }
+        #endregion
+
+        #region 小图导入和步骤
+        private void btnImportSmallImage_Click(object sender, EventArgs e)
+        {
+            ImportPosterImage("封面小图选择", ptbSmallImageEdit, tbSmallImage, ref posterSmallImgRect, ref posterSmallImgSelectPath, posterSmallImgEditHeight, posterSmallImgEditWidth);
+            tbSmallImage_MouseUp(null, null);
+        }
+
+        private void tbSmallImage_MouseUp(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                ShowPosterView(ptbSmallImageEdit, ptbSmallImageShow, ref posterSmallImage, posterSmallImgSelectPath, posterSmallImgRect, posterSmallImgEditHeight, posterSmallImgEditWidth);
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        private void btnBackToBigImage_Click(object sender, EventArgs e)
+        {
+            ShowStepPanel(pnlBigImage);
+        }
+
+        private void btnToFirstImage_Click(object sender, EventArgs e)
+        {
+            ShowNextStep(posterSmallImage, "没有选择封面小图~", pnlFirstImage);
+        }
+        #endregion
+
         #region 小图剪裁主体
         private void tbSmallImage_ValueChanged(object sender, EventArgs e)                  //控制选择框大小
         {
@@ -509,6 +877,7 @@ namespace ZenvaRen.UI
                 txtFilmName.SkinTxt.Text = userCreatMovieFileInfor.FilmName;
                 lblBigImgMovieName.Text = userCreatMovieFileInfor.FilmName + filmSE;
                 lblSmallImgFilmName.Text = userCreatMovieFileInfor.FilmName + filmSE;
+                ptbFirstImageFinalShow.Invalidate();
             }
             catch (Exception ex)
             {
@@ -525,6 +894,7 @@ namespace ZenvaRen.UI
                 txtSubHead.SkinTxt.Text = userCreatMovieFileInfor.SubTitle;
                 lblBigImgSubtitle.Text = userCreatMovieFileInfor.SubTitle;
                 lblSmallImgSubTitle.Text = userCreatMovieFileInfor.SubTitle;
+                ptbFirstImageFinalShow.Invalidate();
             }
             catch (Exception ex)
             {
@@ -584,19 +954,19 @@ namespace ZenvaRen.UI
                 // The images are written to the temp folder first, because the MD5 values below
                 // are read back from these saved files. The saves must come before the hashing.
                 posterBMP = new Bitmap(posterBigImage);
-                posterBMP.Save(gmPosterTempPath + "\\PosterBigImage.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                posterBMP.Save(Path.GetFullPath(gmPosterTempPath + "\\PosterBigImage.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                 posterBMP = new Bitmap(posterSmallImage);
-                posterBMP.Save(gmPosterTempPath + "\\PosterSmallImage.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                posterBMP.Save(Path.GetFullPath(gmPosterTempPath + "\\PosterSmallImage.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                 // This takes the image currently shown, which holds the blurred background.
                 posterFirstPageImage = ptbFirstImageFinalShow.Image;
                 posterBMP = new Bitmap(posterFirstPageImage);
-                posterBMP.Save(gmPosterTempPath + "\\PosterFirstPageImage.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                posterBMP.Save(Path.GetFullPath(gmPosterTempPath + "\\PosterFirstPageImage.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
 
                 // PosterFirstImageEffect runs only after the plain cover has been saved. The GS
                 // file therefore gets the effect version, and it has no MD5 of its own.
                 PosterFirstImageEffect();
                 posterBMP = new Bitmap(posterFirstPageImage);
-                posterBMP.Save(gmPosterTempPath + "\\PosterFirstPageImageGS.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                posterBMP.Save(Path.GetFullPath(gmPosterTempPath + "\\PosterFirstPageImageGS.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                 //生成hash值
                 userCreatMovieFileInfor.BpicMD5 = CommonMethod.GetMD5HashFromFile(gmPosterTempPath + "\\PosterBigImage.jpg");
                 userCreatMovieFileInfor.SpicMD5 = CommonMethod.GetMD5HashFromFile(gmPosterTempPath + "\\PosterSmallImage.jpg");
@@ -703,6 +1073,219 @@ namespace ZenvaRen.UI
         #endregion
         #endregion
         #endregion
+
+        #region 图片处理
+        /// <summary>
+        /// 选择封面图导入剪裁编辑框：大于5M或小于成图尺寸时提示
+        /// </summary>
+        private void ImportPosterImage(string title, PictureBox editPtb, GMTrackBar tbPicture, ref Rectangle selectRect, ref string selectPath, int editHeight, int editWidth)
+        {
+            try
+            {
+                OpenFileDialog openFile = new OpenFileDialog();
+                openFile.Title = title;
+                openFile.Filter = "Jpg文件|*.jpg|Png文件|*.png";
+                if (openFile.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                if (new FileInfo(openFile.FileName).Length >= 5 * 1024 * 1024)
+                {
+                    ThrowPromptForm("图片大于5M~");
+                    return;
+                }
+                Image image = Image.FromFile(openFile.FileName);
+                if (image.Width < editWidth || image.Height < editHeight)
+                {
+                    ThrowPromptForm("图片尺寸太小~");
+                    return;
+                }
+                //按原图比例放进编辑区
+                editPtb.Width = AreaWidth;
+                editPtb.Height = image.Height * AreaWidth / image.Width;
+                if (editPtb.Height >= AreaHeight)
+                {
+                    editPtb.Height = AreaHeight;
+                    editPtb.Width = image.Width * AreaHeight / image.Height;
+                }
+                selectPath = openFile.FileName;
+                selectRect = new Rectangle(0, 0, 0, 0);
+                tbPicture.Value = 0;
+                editPtb.Image = image;
+                editPtb.SizeMode = PictureBoxSizeMode.StretchImage;
+                SetTbPictureValue(editPtb, tbPicture, selectRect, editHeight, editWidth);
+                tbPicture.Value = tbPicture.Maximum / 2;
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 把滑块的最大值设为选择框还放得进编辑框的最大倍数（百分之几的编辑框宽）
+        /// </summary>
+        private void SetTbPictureValue(PictureBox editPtb, GMTrackBar tbPicture, Rectangle selectRect, int editHeight, int editWidth)
+        {
+            int max = 100;
+            for (int i = 0; i < 1000; i++)
+            {
+                selectRect.Width = editPtb.Width * i / 100;
+                selectRect.Height = selectRect.Width * editHeight / editWidth;
+                if (selectRect.Width > editPtb.Width || selectRect.Height > editPtb.Height)
+                {
+                    tbPicture.Maximum = max;
+                    break;
+                }
+                max = i;
+            }
+        }
+
+        /// <summary>
+        /// 从原图剪下选择框对应的部分，缩放成editWidth×editHeight的成图并显示
+        /// </summary>
+        private void ShowPosterView(PictureBox editPtb, PictureBox showPtb, ref Image posterImage, string selectPath, Rectangle selectRect, int editHeight, int editWidth)
+        {
+            if (editPtb.Image == null || selectRect.Width == 0 || selectRect.Height == 0)
+            {
+                return;
+            }
+            Bitmap poster = new Bitmap(editWidth, editHeight);
+            using (Bitmap source = new Bitmap(selectPath))
+            using (Graphics graphic = Graphics.FromImage(poster))
+            {
+                graphic.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphic.PixelOffsetMode = PixelOffsetMode.HighQuality;
+                graphic.DrawImage(source, new Rectangle(0, 0, editWidth, editHeight),
+                    selectRect.X * source.Width / editPtb.Width, selectRect.Y * source.Height / editPtb.Height,
+                    selectRect.Width * source.Width / editPtb.Width, selectRect.Height * source.Height / editPtb.Height, GraphicsUnit.Pixel);
+            }
+            posterImage = poster;
+            showPtb.Image = poster;
+            showPtb.SizeMode = PictureBoxSizeMode.StretchImage;
+        }
+
+        /// <summary>
+        /// 按滑块值模糊首页图的副本并显示
+        /// </summary>
+        private void GaussianBlurImage()
+        {
+            Rectangle blurRect = new Rectangle(0, 0, GaussianBlurBmp.Width, GaussianBlurBmp.Height);
+            ImageEffectHelper.GaussianBlur(GaussianBlurBmp, ref blurRect, tbGaussian.Value / 4, true);
+            ptbFirstImageFinalShow.Image = GaussianBlurBmp;
+        }
+
+        /// <summary>
+        /// 把预览上的标题、副标题和出品字样按成图大小画进首页图
+        /// </summary>
+        private void PosterFirstImageEffect()
+        {
+            Bitmap effectImage = new Bitmap(posterFirstPageImage);
+            using (Graphics graphic = Graphics.FromImage(effectImage))
+            {
+                graphic.ScaleTransform((float)effectImage.Width / ptbFirstImageFinalShow.Width, (float)effectImage.Height / ptbFirstImageFinalShow.Height);
+                ptbFirstImageFinalShow_Paint(ptbFirstImageFinalShow, new PaintEventArgs(graphic, ptbFirstImageFinalShow.ClientRectangle));
+            }
+            posterFirstPageImage = effectImage;
+        }
+        #endregion
+
+        #region 作品文件
+        /// <summary>
+        /// 文件夹里的图片都不超过5M
+        /// </summary>
+        private bool IsImgSizeOk(string selectPath)
+        {
+            return FileInFolder(selectPath).All(img => new FileInfo(img).Length <= 5 * 1024 * 1024);
+        }
+
+        /// <summary>
+        /// 文件夹里的图片，按文件名排序
+        /// </summary>
+        private List<string> FileInFolder(string selectPath)
+        {
+            string[] resultArray = Directory.GetFiles(selectPath);
+            Array.Sort(resultArray, new FileSortByName());
+            string[] imageTypes = { ".JPG", ".JPEG", ".BMP", ".GIF", ".PNG" };
+            return resultArray.Where(file => imageTypes.Contains(Path.GetExtension(file).ToUpper())).ToList();
+        }
+
+        /// <summary>
+        /// 各磁盘分区的剩余空间
+        /// </summary>
+        private List<HardDiskPartition> GetDiskListInfo()
+        {
+            List<HardDiskPartition> partitions = new List<HardDiskPartition>();
+            foreach (DriveInfo drive in DriveInfo.GetDrives().Where(d => d.IsReady))
+            {
+                HardDiskPartition partition = new HardDiskPartition();
+                partition.PartitionName = drive.Name;
+                partition.FreeSpace = drive.AvailableFreeSpace;
+                partitions.Add(partition);
+            }
+            return partitions;
+        }
+
+        /// <summary>
+        /// 文件夹（含子文件夹）的大小
+        /// </summary>
+        private long DirSize(DirectoryInfo dirInfo)
+        {
+            return dirInfo.GetFiles("*", SearchOption.AllDirectories).Sum(file => file.Length);
+        }
+
+        /// <summary>
+        /// 把截图和封面复制到作品文件夹，写作品脚本，登记到作品库
+        /// </summary>
+        private bool CopyFileImage()
+        {
+            try
+            {
+                Dictionary<string, string> pageDic = new Dictionary<string, string>();
+                foreach (string img in imgList)
+                {
+                    File.Copy(img, filmFoldName + "\\" + Path.GetFileName(img), true);
+                    pageDic.Add(Path.GetFileName(img), "");
+                }
+                Directory.CreateDirectory(filmFoldName + "\\PosterImages");
+                foreach (string poster in Directory.GetFiles(gmPosterTempPath, "Poster*.jpg"))
+                {
+                    File.Copy(poster, filmFoldName + "\\PosterImages\\" + Path.GetFileName(poster), true);
+                }
+                DateTime saveTime = DateTime.Now;
+                GraphScriptOperate.SaveGraphEditorScript(pageDic, filmFoldName + "\\" + CommonPara.GraphEditorScript + ".ges", ref saveTime);
+
+                MovieLibraryOperate.GetMovieLibrary();
+                LocalMovieFileInfor localMovieFileInfor = new LocalMovieFileInfor();
+                localMovieFileInfor.MovieName = userCreatMovieFileInfor.FilmName + filmSE;
+                localMovieFileInfor.DirName = filmFoldName;
+                localMovieFileInfor.OwnerId = UserLoginPara.Instance.UserID;
+                localMovieFileInfor.MovieState = "PC";
+                UserMovieFilePara.Instance.LocalMovieFileDic[filmFoldName] = localMovieFileInfor;
+                MovieLibraryOperate.SaveMovieLibrary();
+                addMovieFile = filmFoldName;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+                return false;
+            }
+        }
+        #endregion
+
+        //消息提示、错误对话框
+        private void ThrowPromptForm(string prompt)
+        {
+            PromptForm promptForm = new PromptForm(prompt);
+            promptForm.ShowDialog();
+        }
+
+        private void ThrowErrorForm(string errorInfor)
+        {
+            ErrorForm errorForm = new ErrorForm(errorInfor);
+            errorForm.ShowDialog();
+        }
 
         protected override void Dispose(bool disposing)
         {

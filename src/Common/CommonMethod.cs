@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security.Cryptography;
 
 namespace ZenvaRen.Common
 {
@@ -21,6 +22,26 @@ namespace ZenvaRen.Common
             }
             catch
             {
+            }
+        }
+
+        /// <summary>
+        /// 文件的MD5值（小写十六进制），读取失败时为""
+        /// </summary>
+        public static string GetMD5HashFromFile(string fileName)
+        {
+            try
+            {
+                using (FileStream file = File.OpenRead(fileName))
+                using (MD5 md5 = MD5.Create())
+                {
+                    return BitConverter.ToString(md5.ComputeHash(file)).Replace("-", "").ToLower();
+                }
+            }
+            catch (Exception ex)
+            {
+                LogException(ex);
+                return "";
             }
         }
     }
