@@ -79,6 +79,7 @@ namespace ZenvaRen.UI
                 // This stays false on every exit path and becomes true only after all captions
                 // have been accepted.
                 CommonPara.IsTransFileFinish = false;
+                Directory.CreateDirectory(gmsQiniuTransTempPath);
 
                 Dictionary<string, QiniuTransImageInfor> imageQiniuTransInfor = new Dictionary<string, QiniuTransImageInfor>();
                 UploadMoviePara.Instance.UploadMovieImageAndIntroDic = new Dictionary<string, string>();
@@ -415,9 +416,10 @@ namespace ZenvaRen.UI
                 //关闭线程
                 if (UploadThread != null)
                 {
-                    if (UploadThread.IsAlive)
+                    if (UploadThread.IsAlive && !CommonPara.IsTransFileFinish)
                     {
-                        // Closing the form for any reason stops a running upload thread.
+                        // Closing the form stops an upload thread that has not finished; after
+                        // success the thread's own close leaves it to end by itself.
                         UploadThread.Abort();
                     }
                 }
@@ -592,6 +594,7 @@ namespace ZenvaRen.UI
             this.Text = "作品上传";
             this.TitleColor = Color.White;
             this.TitleOffset = new Point(13, 4);
+            this.FormClosing += new FormClosingEventHandler(this.LibraryForm_FormClosing);
             this.pnlTrans.ResumeLayout(false);
             this.ResumeLayout(false);
         }
