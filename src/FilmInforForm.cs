@@ -145,8 +145,8 @@ namespace ZenvaRen.UI
         private bool ReadFilmInfor()
         {
             List<string> tags = new List<string>();
-            //按界面上的先后顺序（控件添加顺序的反序）
-            foreach (SkinCheckBox chk in pnlFilmInfo.Controls.OfType<SkinCheckBox>().Reverse())
+            //按界面上的先后顺序：逐行（行高35）从左到右
+            foreach (SkinCheckBox chk in pnlFilmInfo.Controls.OfType<SkinCheckBox>().OrderBy(c => c.Top / 35).ThenBy(c => c.Left))
             {
                 if (chk.Checked)
                 {

@@ -21,9 +21,9 @@ namespace ZenvaRen.Tests
         }
 
         /// <summary>Raises a Control event method (OnLeave, OnMouseEnter, OnClick...).</summary>
-        public static void Raise(Control c, string method)
+        public static void Raise(Control c, string method, EventArgs e = null)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e ?? EventArgs.Empty });
             Ui.Pump();
         }
 
@@ -59,11 +59,18 @@ namespace ZenvaRen.Tests
             timer.Start();
         }
 
-        /// <summary>Answers the next open-file dialog with a path (Mono's dialog: file name box, Open button).</summary>
+        /// <summary>Answers the next open-file or folder dialog with a path (Mono's dialogs: file name box and Open button, or the folder and OK).</summary>
         public static void ChooseFile(string path)
         {
             WhenOpen<Form>(dialog =>
             {
+                FolderBrowserDialog folder = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) as FolderBrowserDialog;
+                if (folder != null)
+                {
+                    folder.SelectedPath = path;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    return;
+                }
                 dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             }, f => f.GetType().Name == "DialogForm");

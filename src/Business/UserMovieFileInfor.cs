@@ -71,9 +71,5 @@ namespace ZenvaRen.Business
         public string BpicMD5 { get; set; } = "";
         public string SpicMD5 { get; set; } = "";
         public string FirstPageMD5 { get; set; } = "";
-        /// <summary>
-        /// 作品发布后的链接
-        /// </summary>
-        public string MovieUrl { get; set; } = "";
     }
 }

@@ -24,5 +24,16 @@ namespace ZenvaRen.Common
         /// 标签
         /// </summary>
         public string PopDesc = "";
+        /// <summary>
+        /// 豆瓣链接，及作品是否关联了影片
+        /// </summary>
+        public string MovieLink = "";
+        public bool IsMovieLinked = false;
+        /// <summary>
+        /// 创建作品时重置的发送记录（-1、""、0）
+        /// </summary>
+        public int MovieSendFinish = -1;
+        public string MovieLastSendImage = "";
+        public int OkCount = 0;
     }
 }

@@ -27,7 +27,7 @@ public partial class Service
     /// <summary>Registers a new work of the user "userid" with its information; answers its id as "workid".</summary>
     public JsonObject CreatMovieFile(Request r)
     {
-        if (r["userid"] == "")
+        if (!Data.Users.Exists(u => u.Id.ToString() == r["userid"]))
         {
             throw new ServiceException("请先登录");
         }
