@@ -64,6 +64,12 @@ namespace ZenvaRen.Tests
         {
             WhenOpen<Form>(dialog =>
             {
+                // Let the dialog finish listing its folder first: a late selection there rewrites the name box.
+                for (int i = 0; i < 10; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
                 FolderBrowserDialog folder = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) as FolderBrowserDialog;
                 if (folder != null)
                 {
