@@ -12,7 +12,6 @@ using CCWin;
 using ZenvaRen.Common;
 using ZenvaRen.Business;
 
-using GMStudio_Upload_Gms;
 
 namespace ZenvaRen.UI
 {

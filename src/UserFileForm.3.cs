@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using ZenvaRen.Common;
-using ZenvaRen.Common.Utils;
 using ZenvaRen.Business;
 using CCWin.SkinControl;
 
@@ -199,6 +198,35 @@ namespace ZenvaRen.UI
         void operateProgressForm_TransFileResult(bool isSuccess)
         {
             isTransSuccess = isSuccess;
+        }
+
+        void operateProgressForm_ImportResult(bool isSuccess)
+        {
+            isImportSuccess = isSuccess;
+        }
+
+        void operateProgressForm_ExportResult(bool isSuccess)
+        {
+            isExportSuccess = isSuccess;
+        }
+
+        //消息提示、警告、错误对话框
+        private void ThrowPromptForm(string prompt)
+        {
+            PromptForm promptForm = new PromptForm(prompt);
+            promptForm.ShowDialog();
+        }
+
+        private void ThrowWarningForm(string warningInfor)
+        {
+            WarningForm warningForm = new WarningForm(warningInfor);
+            warningForm.ShowDialog();
+        }
+
+        private void ThrowErrorForm(string errorInfor)
+        {
+            ErrorForm errorForm = new ErrorForm(errorInfor);
+            errorForm.ShowDialog();
         }
 
         #endregion

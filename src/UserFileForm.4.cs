@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using CCWin;
 using CCWin.SkinControl;
 using System.Net.Sockets;
-using GMStudioCommon;
-using GMStudioBusiness;
 using System.Threading;
 using System.Net.NetworkInformation;
 

@@ -10,19 +10,14 @@ using System.Web;
 using System.IO;
 using CCWin;
 using CCWin.SkinClass;
-using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Drawing.Imaging;
 using Microsoft.Win32;
 using CL.IO;
 using CL.IO.Zip;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Windows.Threading;
 using System.ComponentModel.Design;
-using DirectShowLib;
 using Gdu;
 using System.Data.SqlClient;
-using CCWin.Properties;
 using Newtonsoft.Json;
 using WinSCP;
 
@@ -43,6 +38,8 @@ namespace ZenvaRen.UI
             this.UpdateStyles();
         }
 
+        // Another program's code under this class name (a film-library player), kept out of the build.
+#if OTHER_PROGRAM
         #region 初始化界面
         /// <summary>加载界面</summary>
         private void UserFileForm_Load(object sender, EventArgs e)
@@ -321,6 +318,7 @@ namespace ZenvaRen.UI
                 return;
             }
         }
+#endif
 
         #region 控件布局
         private void InitializeComponentPart4()

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 using ZenvaRen.Common;
-using ZenvaRen.BLL;
-using ZenvaRen.Model;
 using System.Drawing;
-using GMStudioCommon;
 using CCWin.SkinClass;
 using System.Security;
-using CL.BasicToolsDotNET;
-using GMStudioCommon.Protocol;
-using GMStudioCommon.Network;
 namespace ZenvaRen.UI
 {
     public partial class UserFileForm : CCWin.CCSkinMain

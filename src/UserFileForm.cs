@@ -5,10 +5,7 @@ using CCWin;
 using CCWin.SkinControl;
 using CCWin.SkinClass;
 using ZenvaRen.Business;
-using ZenvaRen.Object;
 using ZenvaRen.Common;
-using ZenvaRen.IO;
-using ZenvaRen.Gdu;
 using WinSCP;
 using CL.IO.Zip;
 
@@ -512,6 +509,32 @@ namespace ZenvaRen.UI
         private void webMainPage_NewWindow(object sender, CancelEventArgs e)
         {
 
+        }
+
+        //主页-后退
+        private void btnBack_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.webMainPage.GoBack();
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
+        }
+
+        //主页-前进
+        private void btnAhead_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.webMainPage.GoForward();
+            }
+            catch (Exception ex)
+            {
+                CommonMethod.LogException(ex);
+            }
         }
 
         /// <summary>
