@@ -208,7 +208,7 @@ namespace ZenvaRen.UI
             {
                 pnlOnDateZT.Text = "状态：A 级";
                 onDateMoviePageNum = 0;
-                UserMovieFilePara.Instance.PostPcklv = 2;
+                UserMovieFilePara.Instance.PostPcklv = 3;
                 IniOnDatePage();
             }
             catch (Exception err)
@@ -224,7 +224,7 @@ namespace ZenvaRen.UI
             {
                 pnlOnDateZT.Text = "状态：B 级";
                 onDateMoviePageNum = 0;
-                UserMovieFilePara.Instance.PostPcklv = 3;
+                UserMovieFilePara.Instance.PostPcklv = 4;
                 IniOnDatePage();
             }
             catch (Exception err)
@@ -240,7 +240,7 @@ namespace ZenvaRen.UI
             {
                 pnlOnDateZT.Text = "状态：C 级";
                 onDateMoviePageNum = 0;
-                UserMovieFilePara.Instance.PostPcklv = 4;
+                UserMovieFilePara.Instance.PostPcklv = 5;
                 IniOnDatePage();
             }
             catch (Exception err)
@@ -488,7 +488,8 @@ namespace ZenvaRen.UI
         {
             try
             {
-                officialMoviePageNum = 0;
+                curLocalFilePageNum = 1;
+                ShowImagesWall(ref curLocalFilePageNum, ref totalLocalFilePageNum, false);
             }
             catch (Exception err)
             {
@@ -501,6 +502,11 @@ namespace ZenvaRen.UI
         {
             try
             {
+                if (curLocalFilePageNum > 1)
+                {
+                    curLocalFilePageNum--;
+                    ShowImagesWall(ref curLocalFilePageNum, ref totalLocalFilePageNum, false);
+                }
             }
             catch (Exception err)
             {
@@ -513,6 +519,11 @@ namespace ZenvaRen.UI
         {
             try
             {
+                if (curLocalFilePageNum < totalLocalFilePageNum)
+                {
+                    curLocalFilePageNum++;
+                    ShowImagesWall(ref curLocalFilePageNum, ref totalLocalFilePageNum, false);
+                }
             }
             catch (Exception err)
             {
@@ -526,6 +537,8 @@ namespace ZenvaRen.UI
         {
             try
             {
+                curLocalFilePageNum = totalLocalFilePageNum;
+                ShowImagesWall(ref curLocalFilePageNum, ref totalLocalFilePageNum, false);
             }
             catch (Exception err)
             {
@@ -538,13 +551,6 @@ namespace ZenvaRen.UI
         {
             try
             {
-                // If the value is not an integer, Convert.ToInt32 throws here, and the exception
-                // is only logged, so the checks below never run.
-                if (Convert.ToInt32(txtEditJumpNum.SkinTxt.Text.Trim()) < totalLocalFilePageNum && Convert.ToInt32(txtEditJumpNum.SkinTxt.Text.Trim()) >= 0)
-                {
-                    officialMoviePageNum = Convert.ToInt32(txtOfficialJumpNum.SkinTxt.Text.Trim()) - 1;
-                    IniOfficialPage();
-                }
                 int pNum = curLocalFilePageNum;
                 if (int.TryParse(txtEditJumpNum.SkinTxt.Text, out pNum))
                 {

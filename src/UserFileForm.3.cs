@@ -130,8 +130,8 @@ namespace ZenvaRen.UI
                         MovieLibraryOperate.SaveMovieLibrary();
                         // Switches the edit view to the phone list now that the work's state is
                         // "Mobile".
-                        lblEditMobile_Click(null, null);
                         pnlEditBtn_Click(null, null);
+                        lblEditMobile_Click(null, null);
                         ThrowPromptForm("作品传输成功！");
                         // The packed .gms file is deleted only after a successful transfer; after
                         // a failure it stays in the library folder.
@@ -986,6 +986,8 @@ namespace ZenvaRen.UI
                 pnlOnlineBtn.BringToFront();
                 pnlOnlineBtnSel.Visible = false;
                 pnlOnlineBtnSel.SendToBack();
+                pnlOnDateBtn.Visible = true;
+                pnlOnDateBtnSel.Visible = false;
                 pnlOfficialBtn.Visible = true;
                 pnlOfficialBtn.BringToFront();
                 pnlOfficialBtnSel.Visible = false;
@@ -1003,6 +1005,7 @@ namespace ZenvaRen.UI
                 pnlEditor.SendToBack();
                 pnlOnline.Visible = false;
                 pnlOnline.SendToBack();
+                pnlOnDate.Visible = false;
                 pnlOfficial.Visible = false;
                 pnlOfficial.SendToBack();
                 pnlOffline.Visible = false;

@@ -36,6 +36,7 @@ namespace ZenvaRen.UI
             // redraw.
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             this.UpdateStyles();
+            this.Load += new EventHandler(pnlMainBtn_Click);
         }
 
         // Another program's code under this class name (a film-library player), kept out of the build.

@@ -20,7 +20,12 @@ namespace ZenvaRen.Tests
         public readonly int Port;
         public readonly string Folder;
 
-        public FtpServerFixture()
+        public FtpServerFixture() : this(User)
+        {
+        }
+
+        /// <summary>A server whose one user is "user" (the works window logs in to the phone as the user's ID).</summary>
+        public FtpServerFixture(string user)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -29,7 +34,7 @@ namespace ZenvaRen.Tests
             Folder = Path.Combine(Path.GetTempPath(), "zenvaren-phone-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             process = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -d \"" + Folder + "\" -u " + User + " -P " + Password + " -w")
+                "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -d \"" + Folder + "\" -u " + user + " -P " + Password + " -w")
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,

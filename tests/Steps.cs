@@ -59,13 +59,20 @@ namespace ZenvaRen.Tests
             timer.Start();
         }
 
-        /// <summary>Answers the next open-file dialog with a path (Mono's dialog: file name box, Open button).</summary>
-        public static void ChooseFile(string path)
+        /// <summary>Answers the next open-file (or save-file, button "Save") dialog with a path (Mono's dialog: file name box, Open button).</summary>
+        public static void ChooseFile(string path, string button = "Open")
         {
             WhenOpen<Form>(dialog =>
             {
+                // Mono's dialog makes thumbnails of the images in its folder on a thread that needs this one;
+                // closing it before they are done deadlocks.
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(25);
+                }
                 dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             }, f => f.GetType().Name == "DialogForm");
         }
 

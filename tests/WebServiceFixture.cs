@@ -38,6 +38,7 @@ namespace ZenvaRen.Tests
             BaseUrl = "http://127.0.0.1:" + port + "/";
             CommonPara.WebServiceUrl = BaseUrl + "api/";
             CommonPara.RegistUrl = BaseUrl + "api/NewUserRegist";
+            CommonPara.WebPageUrl = BaseUrl + "web/";
             for (int i = 0; i < 100; i++)
             {
                 try

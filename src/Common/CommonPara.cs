@@ -128,6 +128,30 @@ namespace ZenvaRen.Common
         /// </summary>
         public static bool IsTransFileFinish = false;
 
+        #region 作品窗口
+
+        /// <summary>
+        /// 网页地址（App.config）：个人主页、消息和作品页在其下
+        /// </summary>
+        public static string WebPageUrl = Setting("WebPageUrl");
+
+        /// <summary>
+        /// 填写影片信息时是否为创建新作品（否则为修改已有作品的信息）
+        /// </summary>
+        public static bool IsCreatNewMovie = false;
+
+        /// <summary>
+        /// 用户选择查看的线上作品编号
+        /// </summary>
+        public static string UserSelOnlineMovieId = "";
+
+        /// <summary>
+        /// 所选作品脚本（.ges）的MD5，上传时交给服务
+        /// </summary>
+        public static string FilmIntroMD5 = "";
+
+        #endregion
+
         /// <summary>
         /// 读取App.config中的地址
         /// </summary>

@@ -24,5 +24,12 @@ namespace ZenvaRen.Common
         /// 标签
         /// </summary>
         public string PopDesc = "";
+        /// <summary>
+        /// 当前登录的用户编号
+        /// </summary>
+        public string Userid
+        {
+            get { return UserLoginPara.Instance.UserID; }
+        }
     }
 }

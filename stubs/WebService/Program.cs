@@ -42,5 +42,6 @@ app.MapGet("/files/{**path}", (string path) =>
     string file = service.FilePath(path);
     return File.Exists(file) ? Results.File(file, "application/octet-stream") : Results.NotFound();
 });
+app.MapGet("/web/{page}", (string page, HttpContext ctx) => { lock (service) { string html = service.WebPage(page, k => ctx.Request.Query[k]); service.Save(); return Results.Content(html, "text/html; charset=utf-8"); } });
 Console.WriteLine("web service on http://127.0.0.1:" + port + "/, data in " + dataDir);
 app.Run();

@@ -135,6 +135,7 @@ public partial class Service
                 throw new ServiceException("图片数量不符，请重新上传");
             }
             upload.Finished = true;
+            Submitted(upload);
         }
         return Ok();
     }
