@@ -12,14 +12,11 @@ using CCWin;
 
 using ZenvaRen.Common;
 using ZenvaRen.Business;
-using ZenvaRen.GraphControl;
 
 namespace ZenvaRen.UI
 {
     public partial class GraphEditorForm : CCSkinMain 
     {
-        private System.ComponentModel.IContainer components = null;
-
         #region 消息提示设置
 
         public FaceForm faceForm = null;
@@ -36,10 +33,7 @@ namespace ZenvaRen.UI
         private int curRecyclePageNum = 0;
         private List<string> sortSourceList = new List<string>();//交换顺序排序,源列表
         private List<string> sortAimList = new List<string>();//交换顺序排序,目标列表
-        private bool isEditToFilter = false;
         private bool isClickEditLst = true;
-        private bool isLoadRecycle = false;
-        private bool isFirstStart = true;
         private bool isLoadScript = false;
         private bool isRecyclePage = false;
         private List<string> tempSelFilterImg = new List<string>();

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using ZenvaRen.Business;
 using ZenvaRen.Common;
 using ZenvaRen.UI;
-using GMStudioJouz;
 using Microsoft.Win32;
 
 namespace ZenvaRen.UI
@@ -31,20 +30,12 @@ namespace ZenvaRen.UI
         private int selectImgListCount = 0;
         //图解脚本文档名称
         private DateTime curSaveScriptTime = DateTime.Now;
-        //脚本文档中段落信息
-        private Dictionary<string, string> editInfoDic = null;
         //判断编辑后再原方式切换到筛图界面
         private bool isEditToFilter = false;
-        //判断是否人为选中切换编辑项
-        private bool isClickEditLst = false;
         //标识是否已经打开过回收站,判断字典中删除项是否已经修改过
         private bool isLoadRecycle = false;
         //标识是否首次启动，还是继续上次编辑
         private bool isFirstStart = true;
-
-        //存储切换标签时选中图片
-        private List<string> tempSelFilterImg = null;
-        private List<string> tempSelRecycleImg = null;
         
         #endregion
 

@@ -12,7 +12,6 @@ namespace ZenvaRen.UI
     using ZenvaRen.Business;
     using ZenvaRen.Common;
     using Gdu.WinFormUI;
-    using ZenvaRen.Properties;
     using WinSCP;
     using CL.IO.Zip;
     using System.Drawing.Imaging;
@@ -20,9 +19,7 @@ namespace ZenvaRen.UI
 
     public partial class GraphEditorForm : CCSkinMain
     {
-        private List<string> imgList;
         private List<string> recycleImgList;
-        private Dictionary<string, string> noNeedImageDic;
         private List<string> reAddImageList;
         private PictureBox pictureBox1;
         private PictureBox pictureBox2;
@@ -37,10 +34,7 @@ namespace ZenvaRen.UI
         /// Fixed-size arrays of panels. Code that indexes them must stay within the length they
         /// were created with.
         /// </summary>
-        private Panel[] imgArray;//list或自定义控件
         private Panel[] movieFileArray;//list或自定义控件
-        private int selectImgListCount;
-        private DateTime curSaveScriptTime;//文字数量发生变化的时间，在此用来记录最后一次触发时间
         private DateTime curCheckUpdateTime;//上次检查升级的时间，新需求改为每天第一次检查升级
         private SkinContextMenuStrip cmsEditList;
         private SkinContextMenuStrip cmsEditTextBox;
@@ -153,7 +147,6 @@ namespace ZenvaRen.UI
         private ToolStripMenuItem tsmNotifyCheckUpdate;
         private ToolStripMenuItem tsmNotifyAbout;
         private SkinChangeForm skinChangeForm;
-        private ExitForm exitform;
         private Label lblCommentShow;
         private SkinPanel pnlHMovie;
         private Label lblMovieShowIntroH;

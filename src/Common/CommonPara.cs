@@ -30,6 +30,11 @@ namespace ZenvaRen.Common
         public static bool IsSelectTypeFormShow = false;
 
         /// <summary>
+        /// 颜文字窗体刚打开（FaceForm忽略其第一次失去焦点）
+        /// </summary>
+        public static bool IsFaceFormShow = false;
+
+        /// <summary>
         /// 程序启动时间
         /// </summary>
         public static DateTime StartAppTime = DateTime.Now;
