@@ -134,7 +134,7 @@ namespace ZenvaRen.UI
                 if (!File.Exists(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg"))
                 {
                     Image img = this.BackgroundImage;
-                    img.Save(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg");
+                    img.Save(Path.GetFullPath(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg"));
                 }
                 #endregion
             }
@@ -160,7 +160,8 @@ namespace ZenvaRen.UI
                 {
                     ThrowWarningForm("确认保存解说并退出编辑吗？");
                     // IsDoOperate holds the answer from the warning dialog. Saving and cleanup
-                    // happen only when the user confirms.
+                    // happen only when the user confirms; No keeps the editor open.
+                    e.Cancel = !CommonPara.IsDoOperate;
                     if (CommonPara.IsDoOperate)
                     {
                         MovieLibraryOperate.ReportFinishCount();
@@ -562,9 +563,6 @@ namespace ZenvaRen.UI
                 }
                 outStream.Close();
                 stream.Close();
-                // The success flag is set only after the whole stream has been written. A failure
-                // leaves it as it was.
-                CommonPara.IsUpdateSuccess = true;
             }
             catch (Exception er)
             {

@@ -406,7 +406,7 @@ namespace ZenvaRen.UI
                 // go through ImageToBitmap.
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
                 {
-                    ptbEdit.Image = System.Drawing.Image.FromFile(tempImg);
+                    ptbEdit.Image = System.Drawing.Image.FromFile(Path.GetFullPath(tempImg));
                 }
                 else
                 {
@@ -549,7 +549,7 @@ namespace ZenvaRen.UI
                 }
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
                 {
-                    ptbPreview.Image = System.Drawing.Image.FromFile(tempImg);
+                    ptbPreview.Image = System.Drawing.Image.FromFile(Path.GetFullPath(tempImg));
                 }
                 else
                 {
@@ -625,7 +625,7 @@ namespace ZenvaRen.UI
                 }
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
                 {
-                    showImgPtb.Image = System.Drawing.Image.FromFile(tempImg);
+                    showImgPtb.Image = System.Drawing.Image.FromFile(Path.GetFullPath(tempImg));
                 }
                 else
                 {

@@ -11,6 +11,7 @@ using ZenvaRen.Business;
 using ZenvaRen.Common;
 using ZenvaRen.UI;
 using Microsoft.Win32;
+using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
 
 namespace ZenvaRen.UI
 {
@@ -125,8 +126,8 @@ namespace ZenvaRen.UI
         private List<string> FileInFolder(string selectPath)
         {
             // GetFiles sits outside the try, so a missing or unreadable folder throws to the
-            // caller.
-            string[] resultArray = Directory.GetFiles(selectPath);
+            // caller. Paths are written folder\name, as the script and the recycle record build them.
+            string[] resultArray = Array.ConvertAll(Directory.GetFiles(selectPath), f => selectPath + "\\" + Path.GetFileName(f));
             try
             {
                 Array.Sort(resultArray, new FileSortByName());
@@ -185,7 +186,7 @@ namespace ZenvaRen.UI
                 {
                     // Image.FromFile holds the picture file open until the image is disposed;
                     // DisposeImageWall does that for the current imgArray.
-                    imgArray[i - (curpageNum - 1) * 63].BackgroundImage = Image.FromFile(imageList[i]);
+                    imgArray[i - (curpageNum - 1) * 63].BackgroundImage = Image.FromFile(Path.GetFullPath(imageList[i]));
                     imgArray[i - (curpageNum - 1) * 63].BackgroundImageLayout = ImageLayout.Stretch;
                     // Starting at 2 and stepping by 139, x runs 2, 141, ... 1114, and the next
                     // value, 1253, wraps the row. So a row holds 9 thumbnails, and 7 rows spaced
@@ -512,7 +513,7 @@ namespace ZenvaRen.UI
         {
             // Copying into a new Bitmap and disposing the loaded image closes the file at once;
             // the caller owns the returned Bitmap.
-            Image selectImg = Image.FromFile(imgPath);
+            Image selectImg = Image.FromFile(Path.GetFullPath(imgPath));
             Bitmap tagImg = new Bitmap(selectImg);
             selectImg.Dispose();
             return tagImg;
@@ -837,7 +838,7 @@ namespace ZenvaRen.UI
             {
                 if (File.Exists(ConfigPara.Instance.SkinPara + "\\gpic.jpg"))
                 {
-                    this.BackgroundImage = Image.FromFile(ConfigPara.Instance.SkinPara + "\\gpic.jpg");
+                    this.BackgroundImage = Image.FromFile(Path.GetFullPath(ConfigPara.Instance.SkinPara + "\\gpic.jpg"));
                 }
                 else
                 {
@@ -1021,7 +1022,7 @@ namespace ZenvaRen.UI
                     string toRS_Aim = editInfoDic[toDelItem.ToString().Split('：')[0]];
                     editInfoDic.Remove(toDelItem.ToString().Split('：')[0]);
                     GraphScriptOperate.SaveGraphEditorScript(editInfoDic, GraphScriptPara.Instance.EditFilePath + "\\" + CommonPara.GraphEditorScript + ".ges", ref curSaveScriptTime);
-                    rtbEditInfo.Text = editInfoDic[lstEditImage.SelectedItem.ToString().Split('：')[0]] == null ? "" : editInfoDic[lstEditImage.SelectedItem.ToString().Split('：')[0]];
+                    rtbEditInfo.Text = lstEditImage.SelectedItem == null || editInfoDic[lstEditImage.SelectedItem.ToString().Split('：')[0]] == null ? "" : editInfoDic[lstEditImage.SelectedItem.ToString().Split('：')[0]];
                     //添加到回收站信息文档
                     if (!noNeedImageDic.ContainsKey(GraphScriptPara.Instance.EditFilePath + "\\" + toDelItem.ToString().Split('：')[0]))
                     {
@@ -1031,6 +1032,13 @@ namespace ZenvaRen.UI
                     //释放图片资源
                     isClickEditLst = false;
                     lstEditImage_Click(null, null);
+                    if (lstEditImage.Items.Count == 0)
+                    {
+                        //最后一页也已删除：清空显示
+                        ptbEdit.Image = null;
+                        lblCurPageNum.Text = lblFinishInfo.Text = "";
+                        pgbFinish.Percentage = 0;
+                    }
                 }
 
             }

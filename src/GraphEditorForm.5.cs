@@ -49,7 +49,7 @@ namespace ZenvaRen.UI
 
                         File.Copy(fileDialog.FileName, copyStr);
 
-                        if (!noNeedImageDic.ContainsKey(lstEditImage.Items[selectImgCount].ToString().Split('：')[0]))
+                        if (!noNeedImageDic.ContainsKey(GraphScriptPara.Instance.EditFilePath + "\\" + lstEditImage.Items[selectImgCount].ToString().Split('：')[0]))
                         {
                             string editInfoStr = editInfoDic[lstEditImage.Items[selectImgCount].ToString().Split('：')[0]];
                             noNeedImageDic.Add(GraphScriptPara.Instance.EditFilePath + "\\" + lstEditImage.Items[selectImgCount].ToString().Split('：')[0], editInfoStr);
@@ -738,7 +738,7 @@ namespace ZenvaRen.UI
         {
             try
             {
-                if (movieFileArray.Length != 0)
+                if (movieFileArray != null && movieFileArray.Length != 0)
                  {
                 string selectMovie =movieFileArray[0].Tag.ToString();
                 lblLibraryMovieName.Text = UserMovieFilePara.Instance.LocalMovieFileDic[selectMovie].MovieName;

@@ -28,16 +28,16 @@ namespace ZenvaRen.UI
             this.cmsEditTextBox = new SkinContextMenuStrip { Name = "cmsEditTextBox" };
             this.cmsEditTextBox.Items.AddRange(new ToolStripItem[] { this.CopyTSMItem, this.CutTSMItem, this.PasteTSMItem });
             this.cmsEditTextBox.Opened += new System.EventHandler(this.cmsEditTextBox_Opened);
-            this.ConfigTSMItem = new ToolStripMenuItem("设置", null, null, "ConfigTSMItem");
+            this.ConfigTSMItem = new ToolStripMenuItem("设置", null, this.ConfigTSMItem_Click, "ConfigTSMItem");
             this.ToolTSMItem = new ToolStripMenuItem("工具", null, null, "ToolTSMItem");
             this.ScreenCaptureTSMItem = new ToolStripMenuItem("截图", null, null, "ScreenCaptureTSMItem");
-            this.CheckUpdateTSMItem = new ToolStripMenuItem("检查更新", null, null, "CheckUpdateTSMItem");
-            this.AboutTSMItem = new ToolStripMenuItem("关于", null, null, "AboutTSMItem");
+            this.CheckUpdateTSMItem = new ToolStripMenuItem("检查更新", null, this.CheckUpdateTSMItem_Click, "CheckUpdateTSMItem");
+            this.AboutTSMItem = new ToolStripMenuItem("关于", null, this.AboutTSMItem_Click, "AboutTSMItem");
             this.cmsConfig = new SkinContextMenuStrip { Name = "cmsConfig" };
             this.cmsConfig.Items.AddRange(new ToolStripItem[] { this.ConfigTSMItem, this.ToolTSMItem, this.ScreenCaptureTSMItem, this.CheckUpdateTSMItem, this.AboutTSMItem });
-            this.tsmNotifyCheckUpdate = new ToolStripMenuItem("检查更新", null, null, "tsmNotifyCheckUpdate");
-            this.tsmNotifyAbout = new ToolStripMenuItem("关于", null, null, "tsmNotifyAbout");
-            this.tsmNotifyExit = new ToolStripMenuItem("退出", null, null, "tsmNotifyExit");
+            this.tsmNotifyCheckUpdate = new ToolStripMenuItem("检查更新", null, this.CheckUpdateTSMItem_Click, "tsmNotifyCheckUpdate");
+            this.tsmNotifyAbout = new ToolStripMenuItem("关于", null, this.AboutTSMItem_Click, "tsmNotifyAbout");
+            this.tsmNotifyExit = new ToolStripMenuItem("退出", null, this.tsmNotifyExit_Click, "tsmNotifyExit");
             this.cmsNotify = new SkinContextMenuStrip { Name = "cmsNotify" };
             this.cmsNotify.Items.AddRange(new ToolStripItem[] { this.tsmNotifyCheckUpdate, this.tsmNotifyAbout, this.tsmNotifyExit });
             this.nfiGraphEditor = new NotifyIcon(this.components) { ContextMenuStrip = this.cmsNotify, Text = "图解制作器" };
@@ -73,7 +73,7 @@ namespace ZenvaRen.UI
             this.lblLevel = Put(new SkinLabel(), this.skinPanel1, "lblLevel", 285, 6, 60, 20);
             this.pgbGMLevel = Put(new SkinProgressBar(), this.skinPanel1, "pgbGMLevel", 350, 9, 120, 12);
             this.lblEmailInfor = Put(new SkinLabel(), this.skinPanel1, "lblEmailInfor", 480, 6, 200, 20);
-            this.lblToRegist = Put(new SkinLabel(), this.skinPanel1, "lblToRegist", 685, 6, 65, 20, "注册");
+            this.lblToRegist = Put(new SkinLabel { Visible = false }, this.skinPanel1, "lblToRegist", 685, 6, 65, 20, "注册");
 
             // 四个页面面板
             this.pnlMain = Put(new Panel(), this, "pnlMain", 5, 62, 1250, 600);
@@ -197,18 +197,18 @@ namespace ZenvaRen.UI
             this.lblLibrarySubTitle = Put(new SkinLabel(), this.pnlLibrary, "lblLibrarySubTitle", 880, 270, 370, 22);
             this.lblLibraryMovieType = Put(new SkinLabel(), this.pnlLibrary, "lblLibraryMovieType", 880, 295, 370, 40);
             this.lblFinishCount = Put(new SkinLabel(), this.pnlLibrary, "lblFinishCount", 880, 340, 80, 22);
-            this.pnlFinishImg0 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg0", 965, 341, 285, 20);
-            this.pnlFinishImg10 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg10", 965, 341, 285, 20);
-            this.pnlFinishImg20 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg20", 965, 341, 285, 20);
-            this.pnlFinishImg30 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg30", 965, 341, 285, 20);
-            this.pnlFinishImg40 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg40", 965, 341, 285, 20);
-            this.pnlFinishImg50 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg50", 965, 341, 285, 20);
-            this.pnlFinishImg60 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg60", 965, 341, 285, 20);
-            this.pnlFinishImg70 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg70", 965, 341, 285, 20);
-            this.pnlFinishImg80 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg80", 965, 341, 285, 20);
-            this.pnlFinishImg90 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg90", 965, 341, 285, 20);
-            this.pnlFinishImg95 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg95", 965, 341, 285, 20);
-            this.pnlFinishImg100 = Put(new SkinPanel { Visible = false }, this.pnlLibrary, "pnlFinishImg100", 965, 341, 285, 20);
+            this.pnlFinishImg0 = FinishImg(0);
+            this.pnlFinishImg10 = FinishImg(10);
+            this.pnlFinishImg20 = FinishImg(20);
+            this.pnlFinishImg30 = FinishImg(30);
+            this.pnlFinishImg40 = FinishImg(40);
+            this.pnlFinishImg50 = FinishImg(50);
+            this.pnlFinishImg60 = FinishImg(60);
+            this.pnlFinishImg70 = FinishImg(70);
+            this.pnlFinishImg80 = FinishImg(80);
+            this.pnlFinishImg90 = FinishImg(90);
+            this.pnlFinishImg95 = FinishImg(95);
+            this.pnlFinishImg100 = FinishImg(100);
             this.lblMoviePageNum = Put(new SkinLabel(), this.pnlLibrary, "lblMoviePageNum", 880, 366, 370, 22);
             this.lblCreateTime = Put(new SkinLabel(), this.pnlLibrary, "lblCreateTime", 880, 390, 370, 22);
             this.lblLastEditTime = Put(new SkinLabel(), this.pnlLibrary, "lblLastEditTime", 880, 414, 370, 22);
@@ -236,6 +236,28 @@ namespace ZenvaRen.UI
             this.tbPreview.MouseUp += new MouseEventHandler(this.tbPreview_MouseUp);
             this.btnLibraryToEdit.Click += new System.EventHandler(this.btnLibraryToEdit_Click);
             this.tbcMain.SelectedIndexChanged += new System.EventHandler(this.tbcMain_SelectedIndexChanged);
+            this.btnFinishFilter.Click += new System.EventHandler(this.btnFinishFilter_Click);
+            this.btnCancleFilter.Click += new System.EventHandler(this.btnCancleFilter_Click);
+            this.btnLastPage.Click += new System.EventHandler(this.btnLastPage_Click);
+            this.btnNextPage.Click += new System.EventHandler(this.btnNextPage_Click);
+            this.btnJump.Click += new System.EventHandler(this.btnJump_Click);
+            this.btnReAdd.Click += new System.EventHandler(this.btnReAdd_Click);
+            this.btnRecycleLastPage.Click += new System.EventHandler(this.btnRecycleLastPage_Click);
+            this.btnRecycleNextPage.Click += new System.EventHandler(this.btnRecycleNextPage_Click);
+            this.btnRecycleJump.Click += new System.EventHandler(this.btnRecycleJump_Click);
+            this.clbSource.SelectedIndexChanged += new System.EventHandler(this.clbSource_SelectedIndexChanged);
+            this.clbAim.SelectedIndexChanged += new System.EventHandler(this.clbAim_SelectedIndexChanged);
+            this.btnSortInsert.Click += new System.EventHandler(this.btnSortInsert_Click);
+            this.btnSaveSort.Click += new System.EventHandler(this.btnSaveSort_Click);
+            this.btnCancleSort.Click += new System.EventHandler(this.btnCancleSort_Click);
+            this.btnChangeMovie.Click += new System.EventHandler(this.btnChangeMovie_Click);
+            this.btnHMovieShow.Click += new System.EventHandler(this.btnHMovieShow_Click);
+            this.btnBackToMovieInfor.Click += new System.EventHandler(this.btnBackToMovieInfor_Click);
+            this.btnMovieShowLast.Click += new System.EventHandler(this.btnMovieShowLast_Click);
+            this.btnMovieShowNext.Click += new System.EventHandler(this.btnMovieShowNext_Click);
+            this.tbMovieShow.MouseUp += new MouseEventHandler(this.tbMovieShow_MouseUp);
+            this.lstMovieShow.Click += new System.EventHandler(this.lstMovieShow_Click);
+            this.lblToRegist.Click += new System.EventHandler(this.lblToRegist_Click);
 
             // 
             // GraphEditorForm
@@ -267,6 +289,19 @@ namespace ZenvaRen.UI
             control.Text = text;
             parent.Controls.Add(control);
             return control;
+        }
+
+        /// <summary>
+        /// 片库的完成度进度图：涂满percent%的横条
+        /// </summary>
+        private SkinPanel FinishImg(int percent)
+        {
+            Bitmap bar = Blank(285, 20, Color.WhiteSmoke);
+            using (Graphics g = Graphics.FromImage(bar))
+            {
+                g.FillRectangle(Brushes.SteelBlue, 0, 0, 285 * percent / 100, 20);
+            }
+            return Put(new SkinPanel { Visible = false, BackgroundImage = bar }, this.pnlLibrary, "pnlFinishImg" + percent, 965, 341, 285, 20);
         }
 
         /// <summary>

@@ -63,5 +63,53 @@ namespace ZenvaRen.Business
                 return false;
             }
         }
+    
+
+        /// <summary>
+        /// 按比例缩小到不超过width×height（小图保持原尺寸），加上文字水印和图片水印（为空则不加），按format保存到savePath
+        /// </summary>
+        public static void ZoomAuto(Image image, string savePath, double width, double height, string waterWords, string waterImagePath, ImageFormat format)
+        {
+            double scale = Math.Min(1, Math.Min(width / image.Width, height / image.Height));
+            using (Bitmap bitmap = new Bitmap(Math.Max(1, (int)(image.Width * scale)), Math.Max(1, (int)(image.Height * scale))))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                    g.DrawImage(image, 0, 0, bitmap.Width, bitmap.Height);
+                    if (waterWords != "")
+                    {
+                        g.DrawString(waterWords, new Font("微软雅黑", 9F), Brushes.White, 4, bitmap.Height - 20);
+                    }
+                    if (waterImagePath != "")
+                    {
+                        using (Image waterImage = Image.FromFile(Path.GetFullPath(waterImagePath)))
+                        {
+                            g.DrawImage(waterImage, bitmap.Width - waterImage.Width, bitmap.Height - waterImage.Height, waterImage.Width, waterImage.Height);
+                        }
+                    }
+                }
+                using (FileStream output = File.Create(savePath))
+                {
+                    bitmap.Save(output, format);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 动图：不超过width×height时原样保存（保留各帧），否则缩小成一帧的静图
+        /// </summary>
+        public static void GifMethod(Image image, string savePath, double width, double height)
+        {
+            if (image.Width > width || image.Height > height)
+            {
+                ZoomAuto(image, savePath, width, height, "", "", ImageFormat.Gif);
+                return;
+            }
+            using (FileStream output = File.Create(savePath))
+            {
+                image.Save(output, ImageFormat.Gif);
+            }
+        }
     }
 }

@@ -134,6 +134,24 @@ namespace ZenvaRen.Common
         public static bool IsTransFileFinish = false;
 
         /// <summary>
+        /// 离线编辑（编辑器只开片库）
+        /// </summary>
+        public static bool IsOfflineEdit = false;
+
+        /// <summary>
+        /// 打开编辑器后直接转到图解放映
+        /// </summary>
+        public static bool IsUserJumpToMovieShow = false;
+
+        /// <summary>
+        /// 影片类别
+        /// </summary>
+        public enum FilmType
+        {
+            公司
+        }
+
+        /// <summary>
         /// 读取App.config中的地址
         /// </summary>
         public static string Setting(string key)

@@ -1,0 +1,41 @@
+// Stand-in web service: the editor's calls: the finish count of a work's captions, reported when the editor
+// closes, and the works on show (every finished upload, newest first, with its pages in order).
+using System.Text.Json.Nodes;
+
+public partial class State
+{
+    /// <summary>Work id → how far its captions are done, in percent.</summary>
+    public Dictionary<string, int> FinishCounts = new Dictionary<string, int>();
+}
+
+public partial class Service
+{
+    /// <summary>Records the finish count ("finishcount", percent) of the work "workid".</summary>
+    public JsonObject ReportFinishCount(Request r)
+    {
+        if (r["workid"] == "")
+        {
+            throw new ServiceException("作品编号为空");
+        }
+        Data.FinishCounts[r["workid"]] = r.Int("finishcount");
+        return Ok();
+    }
+
+    /// <summary>The works on show: workid, name, subtitle, intro and pages (url and intro of each page, covers left out).</summary>
+    public JsonObject GetMovieShow(Request r)
+    {
+        JsonArray works = new JsonArray();
+        foreach (WorkUpload upload in Enumerable.Reverse(Data.WorkUploads).Where(u => u.Finished))
+        {
+            JsonArray pages = new JsonArray();
+            foreach (UploadedPage page in upload.Pages.Where(p => int.Parse(p.Index) > 0).OrderBy(p => int.Parse(p.Index)))
+            {
+                pages.Add(new JsonObject { ["url"] = page.Url, ["intro"] = page.Intro });
+            }
+            works.Add(new JsonObject { ["workid"] = upload.WorkId, ["name"] = "", ["subtitle"] = "", ["intro"] = "", ["pages"] = pages });
+        }
+        JsonObject reply = Ok();
+        reply["works"] = works;
+        return reply;
+    }
+}
