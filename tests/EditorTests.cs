@@ -351,9 +351,12 @@ namespace ZenvaRen.Tests
             }
         }
 
-        /// <summary>Publishes a work of two pages on the service, as an upload from another client would.</summary>
-        private void Publish(string workId)
+        /// <summary>Registers a work on the service and publishes its two pages, as another user's client would.</summary>
+        private void Publish()
         {
+            service.Call("AppUserRegist", "nickname", "放映者", "email", "show@test.example", "pwd", "x");
+            string userId = (string)service.Call("UserLogin", "email", "show@test.example", "pwd", "x")["userid"];
+            string workId = (string)service.Call("CreatMovieFile", "userid", userId, "FilmName", "放映的作品", "SubTitle", "副标题", "FilmIntro", "简介")["workid"];
             string key = (string)service.Call("SetupMovieUpload", "workid", workId, "imgcount", "2")["uploadkey"];
             for (int i = 1; i <= 2; i++)
             {
@@ -374,13 +377,14 @@ namespace ZenvaRen.Tests
         [Fact]
         public void ShowingTabListsTheServiceWorksAndCaptionButtonsOpenSkinAndFeedback()
         {
-            Publish("show-1");
+            Publish();
             using (GraphEditorForm form = Open(WorksTests.NewWork("作品_8", 2)))
             {
                 Ui.Find<TabControl>(form, "tbcMain").SelectedIndex = 1;
                 Ui.Pump();
                 Assert.True(Ui.Find<Control>(form, "pnlMovieShow").Visible);
-                Assert.Equal(41, Ui.Find<PictureBox>(form, "ptbMovieShowPic").BackgroundImage.Width);
+                Assert.Equal(new object[] { "放映的作品", "副标题", "简介", 41 }, new object[] { Text(form, "lblMovieName"), Text(form, "lblSubtitle"),
+                    Text(form, "lblMovieintro"), Ui.Find<PictureBox>(form, "ptbMovieShowPic").BackgroundImage.Width });
                 Ui.Click(form, "btnHMovieShow");
                 Assert.Equal(new[] { "1：放映1", "2：放映2" }, Items(form, "lstMovieShow"));
                 Key(form, Keys.Down);

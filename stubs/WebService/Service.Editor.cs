@@ -21,7 +21,7 @@ public partial class Service
         return Ok();
     }
 
-    /// <summary>The works on show: workid, name, subtitle, intro and pages (url and intro of each page, covers left out).</summary>
+    /// <summary>The works on show: workid, the name, subtitle and intro of the registered work, and pages (url and intro of each page, covers left out).</summary>
     public JsonObject GetMovieShow(Request r)
     {
         JsonArray works = new JsonArray();
@@ -32,7 +32,12 @@ public partial class Service
             {
                 pages.Add(new JsonObject { ["url"] = page.Url, ["intro"] = page.Intro });
             }
-            works.Add(new JsonObject { ["workid"] = upload.WorkId, ["name"] = "", ["subtitle"] = "", ["intro"] = "", ["pages"] = pages });
+            Dictionary<string, string> infor = Data.Works.Find(w => w.WorkID == upload.WorkId)?.Infor ?? new Dictionary<string, string>();
+            works.Add(new JsonObject
+            {
+                ["workid"] = upload.WorkId, ["name"] = infor.GetValueOrDefault("FilmName", ""), ["subtitle"] = infor.GetValueOrDefault("SubTitle", ""),
+                ["intro"] = infor.GetValueOrDefault("FilmIntro", ""), ["pages"] = pages
+            });
         }
         JsonObject reply = Ok();
         reply["works"] = works;
