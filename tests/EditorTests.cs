@@ -55,20 +55,6 @@ namespace ZenvaRen.Tests
             Ui.Pump();
         }
 
-        /// <summary>Answers the next open-file dialog: goes to the file's folder, then opens the file.</summary>
-        private static void Choose(string path)
-        {
-            Steps.WhenOpen<Form>(dialog =>
-            {
-                ComboBox name = dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
-                Button open = dialog.Controls.OfType<Button>().First(b => b.Text == "Open");
-                name.Text = Path.GetDirectoryName(path);
-                open.PerformClick();
-                name.Text = Path.GetFileName(path);
-                open.PerformClick();
-            }, f => f.GetType().Name == "DialogForm");
-        }
-
         private static Dictionary<string, string> Script(string work)
         {
             return GraphScriptOperate.GetScriptInfo(WorksTests.Script(work), true);
@@ -200,14 +186,14 @@ namespace ZenvaRen.Tests
                 Key(form, Keys.PageUp);
                 Assert.Equal(new[] { "p3.png", "p2.png", "p1.png" }, Script(work).Keys);
 
-                Choose(other);
+                Steps.ChooseFile(other);
                 Ui.Click(form, "btnImageInsert");
                 string inserted = Script(work).Keys.ElementAt(1);
                 Assert.Equal(4, Script(work).Count);
                 Assert.Equal(File.ReadAllBytes(other), File.ReadAllBytes(work + "\\" + inserted));
                 Assert.Equal(1, Ui.Find<ListBox>(form, "lstEditImage").SelectedIndex);
 
-                Choose(another);
+                Steps.ChooseFile(another);
                 Ui.Click(form, "btnImageChange");
                 string replaced = Script(work).Keys.ElementAt(1);
                 Assert.StartsWith("60x40", replaced);
@@ -470,7 +456,7 @@ namespace ZenvaRen.Tests
                 Ui.Find<TabControl>(form, "tbcMain").SelectedIndex = 2;
                 Ui.Find<TabControl>(form, "tbcMain").SelectedIndex = 0;
                 Ui.Pump();
-                Choose(other);
+                Steps.ChooseFile(other);
                 Ui.Click(form, "btnImageChange");
                 string replaced = Script(work).Keys.Single();
                 Assert.StartsWith("50x40", replaced);
