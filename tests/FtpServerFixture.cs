@@ -25,7 +25,7 @@ namespace ZenvaRen.Tests
         }
 
         /// <summary>A server whose one user is "user" (the works window logs in to the phone as the user's ID).</summary>
-        public FtpServerFixture(string user)
+        internal FtpServerFixture(string user)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();

@@ -21,9 +21,9 @@ namespace ZenvaRen.Tests
         }
 
         /// <summary>Raises a Control event method (OnLeave, OnMouseEnter, OnClick...).</summary>
-        public static void Raise(Control c, string method)
+        public static void Raise(Control c, string method, EventArgs e = null)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e ?? EventArgs.Empty });
             Ui.Pump();
         }
 
@@ -59,17 +59,23 @@ namespace ZenvaRen.Tests
             timer.Start();
         }
 
-        /// <summary>Answers the next open-file (or save-file, button "Save") dialog with a path (Mono's dialog: file name box, Open button).</summary>
+        /// <summary>Answers the next open-file (save-file: button "Save") or folder dialog with a path (Mono's dialogs: file name box and Open button, or the folder and OK).</summary>
         public static void ChooseFile(string path, string button = "Open")
         {
             WhenOpen<Form>(dialog =>
             {
-                // Mono's dialog makes thumbnails of the images in its folder on a thread that needs this one;
-                // closing it before they are done deadlocks.
-                for (int i = 0; i < 20; i++)
+                // Let the dialog finish listing its folder first: a late selection there rewrites the name box.
+                for (int i = 0; i < 10; i++)
                 {
+                    System.Threading.Thread.Sleep(50);
                     Application.DoEvents();
-                    System.Threading.Thread.Sleep(25);
+                }
+                FolderBrowserDialog folder = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) as FolderBrowserDialog;
+                if (folder != null)
+                {
+                    folder.SelectedPath = path;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    return;
                 }
                 dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
                 dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();

@@ -30,6 +30,11 @@ namespace ZenvaRen.Common
         public static bool IsSelectTypeFormShow = false;
 
         /// <summary>
+        /// 颜文字窗体刚打开（FaceForm忽略其第一次失去焦点）
+        /// </summary>
+        public static bool IsFaceFormShow = false;
+
+        /// <summary>
         /// 程序启动时间
         /// </summary>
         public static DateTime StartAppTime = DateTime.Now;
@@ -151,6 +156,24 @@ namespace ZenvaRen.Common
         public static string FilmIntroMD5 = "";
 
         #endregion
+
+        /// <summary>
+        /// 离线编辑（编辑器只开片库）
+        /// </summary>
+        public static bool IsOfflineEdit = false;
+
+        /// <summary>
+        /// 打开编辑器后直接转到图解放映
+        /// </summary>
+        public static bool IsUserJumpToMovieShow = false;
+
+        /// <summary>
+        /// 影片类别
+        /// </summary>
+        public enum FilmType
+        {
+            公司
+        }
 
         /// <summary>
         /// 读取App.config中的地址

@@ -31,5 +31,16 @@ namespace ZenvaRen.Common
         {
             get { return UserLoginPara.Instance.UserID; }
         }
+        /// <summary>
+        /// 豆瓣链接，及作品是否关联了影片
+        /// </summary>
+        public string MovieLink = "";
+        public bool IsMovieLinked = false;
+        /// <summary>
+        /// 创建作品时重置的发送记录（-1、""、0）
+        /// </summary>
+        public int MovieSendFinish = -1;
+        public string MovieLastSendImage = "";
+        public int OkCount = 0;
     }
 }
