@@ -118,9 +118,14 @@ namespace ZenvaRen.Tests
             Ui.Click(Ui.Find<Control>(form, wall), "pnlWallImg" + index);
         }
 
+        private ContextMenuStrip Strip(string menu)
+        {
+            return (ContextMenuStrip)typeof(UserFileForm).GetField(menu, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         private void Menu(string menu, string item)
         {
-            ((ContextMenuStrip)typeof(UserFileForm).GetField(menu, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Items[item].PerformClick();
+            Strip(menu).Items[item].PerformClick();
             Ui.Pump();
         }
 
@@ -381,19 +386,16 @@ namespace ZenvaRen.Tests
                 Ui.Pump();
             }
             Assert.IsType<AdviceForm>(opened);
-            Assert.True(Ui.Find<Control>(form, "pnlMainPage").Parent.Visible);
+            Assert.True(Strip("cmsConfig").Visible);
 
-            foreach (Type dialog in new[] { typeof(ConfigForm), typeof(AboutForm) })
+            // Settings, the toolbox and the screen capturer are hidden in this window's menu (its designer).
+            Steps.WhenOpen<AboutForm>(f =>
             {
-                opened = null;
-                Steps.WhenOpen<Form>(f =>
-                {
-                    opened = f;
-                    f.Close();
-                }, f => f.GetType() == dialog);
-                Menu("cmsConfig", dialog == typeof(ConfigForm) ? "ConfigTSMItem" : "AboutTSMItem");
-                Assert.IsType(dialog, opened);
-            }
+                opened = f;
+                f.Close();
+            });
+            Menu("cmsConfig", "AboutTSMItem");
+            Assert.IsType<AboutForm>(opened);
             NotePrompt();
             Menu("cmsConfig", "CheckUpdateTSMItem");
             Assert.Equal(new[] { "已是最新版了~" }, prompts);
@@ -558,6 +560,11 @@ namespace ZenvaRen.Tests
             Work("夏天的草稿", "剧情", "电影", link);
             Ui.Click(form, "btnSearch");
             Ui.Click(form, "btnNoFoundMovie");
+            Assert.True(Shown("pnlSearchNoFound"));
+            Steps.Type(form, "txtDouBanLink", "https://movie.example/subject/42/");
+            NotePrompt();
+            Ui.Click(form, "btnDouBanLink");
+            Assert.Equal(new[] { "影片库中没有这部影片" }, prompts);
             Assert.True(Shown("pnlSearchNoFound"));
             Steps.Type(form, "txtDouBanLink", link);
             Ui.Click(form, "btnDouBanLink");
