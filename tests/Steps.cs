@@ -42,20 +42,26 @@ namespace ZenvaRen.Tests
             Assert.True(done(), "timed out");
         }
 
+        /// <summary>The answers still waiting for their form; Ui.Reset stops them after each test.</summary>
+        public static readonly System.Collections.Generic.List<Timer> Waiting = new System.Collections.Generic.List<Timer>();
+
         /// <summary>Acts on the next form of type T that opens (a modal dialog, whose ShowDialog blocks).</summary>
         public static void WhenOpen<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f) && (which == null || which(f)));
                 if (form != null)
                 {
                     timer.Stop();
+                    Waiting.Remove(timer);
                     timer.Dispose();
                     act(form);
                 }
             };
+            Waiting.Add(timer);
             timer.Start();
         }
 

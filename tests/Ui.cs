@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: ZenvaRen.Tests.ResetUi]
 
 namespace ZenvaRen.Tests
 {
@@ -42,18 +43,25 @@ namespace ZenvaRen.Tests
         /// </summary>
         public static void AnswerNext<T>(string button) where T : Form
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Steps.WhenOpen<T>(form => Click(form, button));
+        }
+
+        /// <summary>
+        /// Stops the dialog answers a test left waiting and closes the forms it left open, so that they
+        /// can't act in the next test.
+        /// </summary>
+        public static void Reset()
+        {
+            foreach (Timer timer in Steps.Waiting.ToList())
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Stop();
-                    timer.Dispose();
-                    Click(form, button);
-                }
-            };
-            timer.Start();
+                timer.Dispose();
+            }
+            Steps.Waiting.Clear();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            Pump();
         }
 
         /// <summary>
@@ -65,6 +73,16 @@ namespace ZenvaRen.Tests
             Directory.CreateDirectory(path);
             Common.CommonPara.GmDocumentPath = path;
             return path;
+        }
+    }
+
+    /// <summary>After each test: Ui.Reset.</summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class ResetUiAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            Ui.Reset();
         }
     }
 }
