@@ -12,14 +12,11 @@ using CCWin;
 
 using ZenvaRen.Common;
 using ZenvaRen.Business;
-using ZenvaRen.GraphControl;
 
 namespace ZenvaRen.UI
 {
     public partial class GraphEditorForm : CCSkinMain 
     {
-        private System.ComponentModel.IContainer components = null;
-
         #region 消息提示设置
 
         public FaceForm faceForm = null;
@@ -36,10 +33,7 @@ namespace ZenvaRen.UI
         private int curRecyclePageNum = 0;
         private List<string> sortSourceList = new List<string>();//交换顺序排序,源列表
         private List<string> sortAimList = new List<string>();//交换顺序排序,目标列表
-        private bool isEditToFilter = false;
         private bool isClickEditLst = true;
-        private bool isLoadRecycle = false;
-        private bool isFirstStart = true;
         private bool isLoadScript = false;
         private bool isRecyclePage = false;
         private List<string> tempSelFilterImg = new List<string>();
@@ -140,7 +134,7 @@ namespace ZenvaRen.UI
                 if (!File.Exists(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg"))
                 {
                     Image img = this.BackgroundImage;
-                    img.Save(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg");
+                    img.Save(Path.GetFullPath(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg"));
                 }
                 #endregion
             }
@@ -166,7 +160,8 @@ namespace ZenvaRen.UI
                 {
                     ThrowWarningForm("确认保存解说并退出编辑吗？");
                     // IsDoOperate holds the answer from the warning dialog. Saving and cleanup
-                    // happen only when the user confirms.
+                    // happen only when the user confirms; No keeps the editor open.
+                    e.Cancel = !CommonPara.IsDoOperate;
                     if (CommonPara.IsDoOperate)
                     {
                         MovieLibraryOperate.ReportFinishCount();
@@ -568,9 +563,6 @@ namespace ZenvaRen.UI
                 }
                 outStream.Close();
                 stream.Close();
-                // The success flag is set only after the whole stream has been written. A failure
-                // leaves it as it was.
-                CommonPara.IsUpdateSuccess = true;
             }
             catch (Exception er)
             {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using ZenvaRen.Common;
-using ZenvaRen.Common.Utils;
 using ZenvaRen.Business;
 using CCWin.SkinControl;
 
@@ -131,8 +130,8 @@ namespace ZenvaRen.UI
                         MovieLibraryOperate.SaveMovieLibrary();
                         // Switches the edit view to the phone list now that the work's state is
                         // "Mobile".
-                        lblEditMobile_Click(null, null);
                         pnlEditBtn_Click(null, null);
+                        lblEditMobile_Click(null, null);
                         ThrowPromptForm("作品传输成功！");
                         // The packed .gms file is deleted only after a successful transfer; after
                         // a failure it stays in the library folder.
@@ -199,6 +198,35 @@ namespace ZenvaRen.UI
         void operateProgressForm_TransFileResult(bool isSuccess)
         {
             isTransSuccess = isSuccess;
+        }
+
+        void operateProgressForm_ImportResult(bool isSuccess)
+        {
+            isImportSuccess = isSuccess;
+        }
+
+        void operateProgressForm_ExportResult(bool isSuccess)
+        {
+            isExportSuccess = isSuccess;
+        }
+
+        //消息提示、警告、错误对话框
+        private void ThrowPromptForm(string prompt)
+        {
+            PromptForm promptForm = new PromptForm(prompt);
+            promptForm.ShowDialog();
+        }
+
+        private void ThrowWarningForm(string warningInfor)
+        {
+            WarningForm warningForm = new WarningForm(warningInfor);
+            warningForm.ShowDialog();
+        }
+
+        private void ThrowErrorForm(string errorInfor)
+        {
+            ErrorForm errorForm = new ErrorForm(errorInfor);
+            errorForm.ShowDialog();
         }
 
         #endregion
@@ -958,6 +986,8 @@ namespace ZenvaRen.UI
                 pnlOnlineBtn.BringToFront();
                 pnlOnlineBtnSel.Visible = false;
                 pnlOnlineBtnSel.SendToBack();
+                pnlOnDateBtn.Visible = true;
+                pnlOnDateBtnSel.Visible = false;
                 pnlOfficialBtn.Visible = true;
                 pnlOfficialBtn.BringToFront();
                 pnlOfficialBtnSel.Visible = false;
@@ -975,6 +1005,7 @@ namespace ZenvaRen.UI
                 pnlEditor.SendToBack();
                 pnlOnline.Visible = false;
                 pnlOnline.SendToBack();
+                pnlOnDate.Visible = false;
                 pnlOfficial.Visible = false;
                 pnlOfficial.SendToBack();
                 pnlOffline.Visible = false;

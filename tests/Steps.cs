@@ -42,25 +42,31 @@ namespace ZenvaRen.Tests
             Assert.True(done(), "timed out");
         }
 
+        /// <summary>The answers still waiting for their form; Ui.Reset stops them after each test.</summary>
+        public static readonly System.Collections.Generic.List<Timer> Waiting = new System.Collections.Generic.List<Timer>();
+
         /// <summary>Acts on the next form of type T that opens (a modal dialog, whose ShowDialog blocks).</summary>
         public static void WhenOpen<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f) && (which == null || which(f)));
                 if (form != null)
                 {
                     timer.Stop();
+                    Waiting.Remove(timer);
                     timer.Dispose();
                     act(form);
                 }
             };
+            Waiting.Add(timer);
             timer.Start();
         }
 
-        /// <summary>Answers the next open-file or folder dialog with a path (Mono's dialogs: file name box and Open button, or the folder and OK).</summary>
-        public static void ChooseFile(string path)
+        /// <summary>Answers the next open-file (save-file: button "Save") or folder dialog with a path (Mono's dialogs: file name box and Open button, or the folder and OK).</summary>
+        public static void ChooseFile(string path, string button = "Open")
         {
             WhenOpen<Form>(dialog =>
             {
@@ -78,7 +84,7 @@ namespace ZenvaRen.Tests
                     return;
                 }
                 dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             }, f => f.GetType().Name == "DialogForm");
         }
 

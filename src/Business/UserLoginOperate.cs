@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
@@ -8,11 +9,12 @@ using ZenvaRen.Common;
 namespace ZenvaRen.Business
 {
     /// <summary>
-    /// 登录：服务的登录调用与应答，本地保存的账号
+    /// 登录：服务的登录调用与应答，本地保存的账号，登录用户的网页地址
     /// </summary>
     public static class UserLoginOperate
     {
         private static JObject loginReply;
+        private static string gmsWebUrl = "";
 
         /// <summary>
         /// 本地保存的账号（按最近登录的在前），密码以EncryptOperate加密
@@ -62,6 +64,24 @@ namespace ZenvaRen.Business
             {
                 File.WriteAllText(ulgiPath, loginReply.ToString());
             }
+        }
+
+        /// <summary>
+        /// 生成登录用户的网页地址（带用户编号和由密码算出的令牌）：1个人主页，2消息
+        /// </summary>
+        public static void GetWebUrl(int pageType)
+        {
+            UserLoginPara user = UserLoginPara.Instance;
+            gmsWebUrl = CommonPara.WebPageUrl + (pageType == 2 ? "message" : "home") + "?userid=" + Uri.EscapeDataString(user.UserID)
+                + "&token=" + CommonMethod.GetMD5(user.UserID + user.UserPwd);
+        }
+
+        /// <summary>
+        /// 最近生成的网页地址
+        /// </summary>
+        public static string GmsWebUrl()
+        {
+            return gmsWebUrl;
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using Newtonsoft.Json.Linq;
 using ZenvaRen.Common;
@@ -12,6 +13,13 @@ namespace ZenvaRen.Business
         private static JObject creatMovieReply;
         private static JObject editMovieInforReply;
         private static JObject updateMovieInforReply;
+        private static JObject userFileCheckedReply;
+        private static JObject deleteEditMovieReply;
+        private static JObject userMovieNumReply;
+        private static JObject userMovieFileReply;
+        private static JObject operateMovieReply;
+        private static JObject urgeOnlineMovieReply;
+        private static JObject movieDownloadReply;
 
         /// <summary>
         /// 为登录用户在服务端登记新作品
@@ -66,6 +74,131 @@ namespace ZenvaRen.Business
         public static bool GetUpdateMovieInforResult()
         {
             return WebServiceOperate.IsSuccess(updateMovieInforReply);
+        }
+
+        /// <summary>
+        /// 向服务核对作品是否为当前登录的账号创建
+        /// </summary>
+        public static void UserMovieFileCheck(string workId)
+        {
+            userFileCheckedReply = Post("UserMovieFileCheck", workId);
+        }
+
+        public static bool GetUserFileCheckedResult()
+        {
+            return WebServiceOperate.IsSuccess(userFileCheckedReply);
+        }
+
+        /// <summary>
+        /// 删除服务端登记的未完成作品
+        /// </summary>
+        public static void DeleteEditMovie(string workId)
+        {
+            deleteEditMovieReply = Post("DeleteEditMovie", workId);
+        }
+
+        public static bool GetDeleteEditMovieResult()
+        {
+            return WebServiceOperate.IsSuccess(deleteEditMovieReply);
+        }
+
+        /// <summary>
+        /// 取登录用户各状态的作品数和未读消息数，存入UserMovieFilePara
+        /// </summary>
+        public static void GetUserMovieNum()
+        {
+            userMovieNumReply = Post("GetUserMovieNum", "");
+            if (WebServiceOperate.IsSuccess(userMovieNumReply))
+            {
+                UserMovieFilePara para = UserMovieFilePara.Instance;
+                para.OnlineNum = (int)userMovieNumReply["online"];
+                para.OnDateNum = (int)userMovieNumReply["ondate"];
+                para.OfficialNum = (int)userMovieNumReply["official"];
+                para.OfflineNum = (int)userMovieNumReply["offline"];
+                para.MessageNum = (int)userMovieNumReply["message"];
+            }
+        }
+
+        /// <summary>
+        /// 取登录用户某状态（online、ondate、official、offline）作品的一页，按UserMovieFilePara的筛选；type为类型（""为全部）
+        /// </summary>
+        public static void GetUserMovieFile(string state, string type, int pageNum, int pageSize)
+        {
+            UserMovieFilePara para = UserMovieFilePara.Instance;
+            NameValueCollection fields = new NameValueCollection
+            {
+                { "state", state }, { "type", type }, { "page", pageNum.ToString() }, { "size", pageSize.ToString() },
+                { "tv", para.PostTV.ToString() }, { "pcklv", para.PostPcklv.ToString() }, { "weeklv", para.PostWeeklv.ToString() }, { "offtype", para.PostOffType.ToString() }
+            };
+            userMovieFileReply = Post("GetUserMovieFile", "", fields);
+        }
+
+        /// <summary>
+        /// 这一页的作品（失败时为空），总页数存入UserMovieFilePara.Instance.PageTotal，作品总数存入total
+        /// </summary>
+        public static List<UserMovieFileInfor> GetUserMovieFileResult(out int total)
+        {
+            total = 0;
+            if (!WebServiceOperate.IsSuccess(userMovieFileReply))
+            {
+                return new List<UserMovieFileInfor>();
+            }
+            total = (int)userMovieFileReply["total"];
+            UserMovieFilePara.Instance.PageTotal = (int)userMovieFileReply["pagetotal"];
+            return userMovieFileReply["works"].ToObject<List<UserMovieFileInfor>>();
+        }
+
+        /// <summary>
+        /// 作品下线（operate为"0"）或重新上线（"1"）
+        /// </summary>
+        public static void OperateMovieFile(string workId, string operate)
+        {
+            operateMovieReply = Post("OperateMovieFile", workId, new NameValueCollection { { "operate", operate } });
+        }
+
+        public static bool GetOperateMovieResult()
+        {
+            return WebServiceOperate.IsSuccess(operateMovieReply);
+        }
+
+        /// <summary>
+        /// 催促审核待审的作品
+        /// </summary>
+        public static void UrgeOnlineMovie(string workId)
+        {
+            urgeOnlineMovieReply = Post("UrgeOnlineMovie", workId);
+        }
+
+        public static bool GetUrgeOnlineMovieResult()
+        {
+            return WebServiceOperate.IsSuccess(urgeOnlineMovieReply);
+        }
+
+        /// <summary>
+        /// 取下线作品的作品包下载地址
+        /// </summary>
+        public static void GetMovieDownloadUrl(string workId)
+        {
+            movieDownloadReply = Post("GetMovieDownloadUrl", workId);
+        }
+
+        /// <summary>
+        /// 作品包的文件名和下载地址，失败时为null
+        /// </summary>
+        public static OfflineFileInfor OfflineFileDownloadInfor()
+        {
+            return WebServiceOperate.IsSuccess(movieDownloadReply) ? movieDownloadReply.ToObject<OfflineFileInfor>() : null;
+        }
+
+        /// <summary>
+        /// 以登录用户的身份调用：字段userid、workid及其他字段
+        /// </summary>
+        private static JObject Post(string action, string workId, NameValueCollection fields = null)
+        {
+            fields = fields ?? new NameValueCollection();
+            fields["userid"] = UserLoginPara.Instance.UserID;
+            fields["workid"] = workId;
+            return WebServiceOperate.Post(action, fields);
         }
 
         /// <summary>

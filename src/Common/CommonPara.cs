@@ -30,6 +30,11 @@ namespace ZenvaRen.Common
         public static bool IsSelectTypeFormShow = false;
 
         /// <summary>
+        /// 颜文字窗体刚打开（FaceForm忽略其第一次失去焦点）
+        /// </summary>
+        public static bool IsFaceFormShow = false;
+
+        /// <summary>
         /// 程序启动时间
         /// </summary>
         public static DateTime StartAppTime = DateTime.Now;
@@ -127,6 +132,48 @@ namespace ZenvaRen.Common
         /// 作品上传是否完成（TransFileForm设置）
         /// </summary>
         public static bool IsTransFileFinish = false;
+
+        #region 作品窗口
+
+        /// <summary>
+        /// 网页地址（App.config）：个人主页、消息和作品页在其下
+        /// </summary>
+        public static string WebPageUrl = Setting("WebPageUrl");
+
+        /// <summary>
+        /// 填写影片信息时是否为创建新作品（否则为修改已有作品的信息）
+        /// </summary>
+        public static bool IsCreatNewMovie = false;
+
+        /// <summary>
+        /// 用户选择查看的线上作品编号
+        /// </summary>
+        public static string UserSelOnlineMovieId = "";
+
+        /// <summary>
+        /// 所选作品脚本（.ges）的MD5，上传时交给服务
+        /// </summary>
+        public static string FilmIntroMD5 = "";
+
+        #endregion
+
+        /// <summary>
+        /// 离线编辑（编辑器只开片库）
+        /// </summary>
+        public static bool IsOfflineEdit = false;
+
+        /// <summary>
+        /// 打开编辑器后直接转到图解放映
+        /// </summary>
+        public static bool IsUserJumpToMovieShow = false;
+
+        /// <summary>
+        /// 影片类别
+        /// </summary>
+        public enum FilmType
+        {
+            公司
+        }
 
         /// <summary>
         /// 本机公网IP、IP所在地、天气、空气质量的查询地址（App.config）

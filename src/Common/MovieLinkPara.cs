@@ -25,6 +25,13 @@ namespace ZenvaRen.Common
         /// </summary>
         public string PopDesc = "";
         /// <summary>
+        /// 当前登录的用户编号
+        /// </summary>
+        public string Userid
+        {
+            get { return UserLoginPara.Instance.UserID; }
+        }
+        /// <summary>
         /// 豆瓣链接，及作品是否关联了影片
         /// </summary>
         public string MovieLink = "";
