@@ -1304,7 +1304,7 @@ namespace ZenvaRen.UI
                 {
                     if (UserMovieFilePara.Instance.LocalMovieFileDic != null)
                     {
-                        if (!UserMovieFilePara.Instance.LocalMovieFileDic.ContainsKey(tempDir.FullName))
+                        if (!UserMovieFilePara.Instance.LocalMovieFileDic.ContainsKey(geFilePath + "\\GraphEditorLibrary\\" + tempDir.Name))
                         {
                             DirectoryInfo tempdir = new DirectoryInfo(geFilePath + "\\GraphEditorLibrary\\" + tempDir.Name);
                             tempdir.Delete(true);

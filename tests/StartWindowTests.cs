@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -72,6 +73,20 @@ namespace ZenvaRen.Tests
             service.Call("SetUserOpt", "email", email, "optname", optName, "optmsg", msg, "opturl", "http://127.0.0.1/vip");
         }
 
+        /// <summary>A work in the library without an owner, registered on the service by the user userId (none when null).</summary>
+        private string LocalWork(string name, string userId)
+        {
+            string work = CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary\\" + name;
+            Directory.CreateDirectory(work);
+            MovieLinkPara.Instance.Workid = userId == null ? "" : (string)service.Call("CreatMovieFile", "userid", userId, "FilmName", name)["workid"];
+            DateTime saved = DateTime.Now;
+            GraphScriptOperate.SaveGraphEditorScript(new Dictionary<string, string>(), work + "\\" + CommonPara.GraphEditorScript + ".ges", ref saved);
+            MovieLibraryOperate.GetMovieLibrary();
+            UserMovieFilePara.Instance.LocalMovieFileDic[work] = new LocalMovieFileInfor { MovieName = name, DirName = work, OwnerId = "", MovieState = "PC" };
+            MovieLibraryOperate.SaveMovieLibrary();
+            return work;
+        }
+
         private static void LogIn(Form form, string email, string pwd, bool remember)
         {
             Steps.Type(form, "txtEmail", email);
@@ -134,6 +149,10 @@ namespace ZenvaRen.Tests
         public void LoginRefusesAWrongPasswordAndOpensTheWorksWindowWithTheRightOne()
         {
             Account("main@test.example", "main");
+            Account("other@test.example", "main");
+            string userId = (string)service.Call("UserLogin", "email", "main@test.example", "pwd", CommonMethod.GetMD5("pass1234"))["userid"];
+            string mine = LocalWork("我的离线作品", userId);
+            string others = LocalWork("别人的作品", (string)service.Call("UserLogin", "email", "other@test.example", "pwd", CommonMethod.GetMD5("pass1234"))["userid"]);
             using (StartWindow form = Open())
             {
                 string refused = null;
@@ -154,6 +173,9 @@ namespace ZenvaRen.Tests
             }
             JObject state = JObject.Parse(File.ReadAllText(Path.Combine(service.DataDir, "state.json")));
             Assert.Equal("北京市", (string)state["UserLocations"].Last["City"]);
+            MovieLibraryOperate.GetMovieLibrary();
+            Assert.Equal(new[] { userId, "" }, new[] { mine, others }.Select(w => UserMovieFilePara.Instance.LocalMovieFileDic[w].OwnerId));
+            Assert.True(Directory.Exists(mine) && Directory.Exists(others));
         }
 
         [Fact]
@@ -202,6 +224,7 @@ namespace ZenvaRen.Tests
                 LogIn(form, "rules@test.example", "pass1234", false);
                 string asked = null;
                 CommonPara.IsDoOperate = true;
+                Ui.AnswerNext<InforShowForm>("btnOK");
                 Steps.WhenOpen<WarningForm>(f => { asked = Message(f); Ui.Click(f, "btnNo"); });
                 LogIn(form, "vip@test.example", "pass1234", false);
                 Assert.True(regist && rules);
@@ -259,10 +282,7 @@ namespace ZenvaRen.Tests
                 Steps.WhenOpen<PromptForm>(f => { said = Message(f); Ui.Click(f, "btnOK"); });
                 offline.PerformClick();
                 Assert.Equal("还没有作品啊~", said);
-                string work = CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary\\离线作品";
-                Directory.CreateDirectory(work);
-                UserMovieFilePara.Instance.LocalMovieFileDic[work] = new LocalMovieFileInfor { MovieName = "离线作品", DirName = work, OwnerId = "", MovieState = "" };
-                MovieLibraryOperate.SaveMovieLibrary();
+                LocalWork("离线作品", null);
                 bool offlineEditor = false;
                 Steps.WhenOpen<GraphEditorForm>(f => { offlineEditor = CommonPara.IsOfflineEdit && !form.Visible; f.Close(); });
                 offline.PerformClick();

@@ -8,7 +8,7 @@ using ZenvaRen.Common;
 namespace ZenvaRen.Business
 {
     /// <summary>
-    /// 本地作品库的索引（作品库文件夹下的MovieLibrary.xml），编辑进度的上报，放映的作品
+    /// 本地作品库的索引（作品库文件夹下的GEL），编辑进度的上报，放映的作品
     /// </summary>
     public static class MovieLibraryOperate
     {
@@ -16,7 +16,7 @@ namespace ZenvaRen.Business
 
         private static string LibraryPath
         {
-            get { return CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary\\MovieLibrary.xml"; }
+            get { return CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary\\GEL"; }
         }
 
         /// <summary>
