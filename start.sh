@@ -25,9 +25,14 @@ if [ "$1" = stop ]; then
 fi
 if [ "$1" = phone ]; then
   exec /usr/bin/python3 - "$port" "$ftpport" "$run" "${@:2}" <<'PY'
-import json, sys, urllib.parse, urllib.request
+import json, sys, time, urllib.parse, urllib.request
 port, ftpport, run, args = sys.argv[1], sys.argv[2], sys.argv[3], sys.argv[4:]
-codes = [p["Code"] for p in json.load(open(run + "/service/state.json"))["FtpPairings"] if not p["Offered"]]
+for i in range(50):  # the service rewrites its state after every call
+    try:
+        codes = [p["Code"] for p in json.load(open(run + "/service/state.json"))["FtpPairings"] if not p["Offered"]]
+        break
+    except ValueError:
+        time.sleep(0.1)
 if not codes:
     sys.exit("no transfer code is waiting for the phone: open the program's phone transfer first")
 fields = {"code": codes[-1], "host": "127.0.0.1", "port": ftpport, "user": "phone", "password": open(run + "/ftp-password").read().strip(),

@@ -151,17 +151,18 @@ namespace ZenvaRen.UI
                     isLoginSuccess = true;
                     //登录初始化
                     IniQrCodeLogin();
-                    // Hide is posted to the UI thread, not called directly. Because BeginInvoke
-                    // returns at once, LoginSuccessEvent can run before the form is actually
-                    // hidden.
+                    // Hiding and LoginSuccessEvent are posted together to the UI thread. Hiding ends
+                    // ShowDialog (by DialogResult: under Mono Hide does not), so the login dispatch
+                    // that LoginSuccessEvent posts runs after it, not inside this dialog; and the
+                    // closing it brings, which aborts this thread, can't come between the two.
                     this.BeginInvoke(new EventHandler(delegate
                     {
-                        this.Hide();
+                        this.DialogResult = DialogResult.Cancel;
+                        if (LoginSuccessEvent != null)
+                        {
+                            LoginSuccessEvent();
+                        }
                     }));
-                    if (LoginSuccessEvent != null)
-                    {
-                        LoginSuccessEvent();
-                    }
                 }
             } while (!isLoginSuccess);
             // Close is posted only after the loop has seen a successful login. Closing raises

@@ -38,6 +38,7 @@ namespace ZenvaRen.Tests
             CommonMethod.IniUserLoginPara();
             ConfigPara.Instance.SkinPara = "";
             CommonPara.PingHost = "127.0.0.1";
+            service.Call("PublishVersion", "version", "1.0.0", "internalversion", CommonPara.InternalVersion.ToString());
             foreach (string url in new[] { "IpAdressUrl", "IpLocationUrl", "WeatherUrl", "AQIUrl" })
             {
                 typeof(CommonPara).GetField(url).SetValue(null, CommonPara.Setting(url).Replace("http://127.0.0.1:18080/", service.BaseUrl));
@@ -248,6 +249,7 @@ namespace ZenvaRen.Tests
                     Ui.Click(form, opener);
                     Steps.WaitFor(() => rules == 1);
                     Assert.Equal("scan", UserLoginPara.Instance.NickName);
+                    Assert.True(form.Enabled);
                 }
             }
         }
@@ -389,16 +391,13 @@ namespace ZenvaRen.Tests
         {
             service.Call("PublishVersion", "version", "1.2.0", "internalversion", (CommonPara.InternalVersion + 1).ToString());
             string installer = Application.StartupPath + "\\GM Studio V1.2.0.exe";
-            int updates = 0;
-            Steps.WhenOpen<UpdateForm>(f => updates++);
             using (StartWindow form = Open())
             {
-                Assert.Equal(1, updates);
-                Assert.True(File.Exists(installer));
-                Steps.WhenOpen<UpdateForm>(f => updates++);
+                Assert.Equal("stand-in installer of GM Studio V1.2.0", File.ReadAllText(installer));
+                File.Delete(installer);
                 Caption(form, "SysTool");
                 Field<ContextMenuStrip>(form, "cmsConfig").Items["CheckUpdateTSMItem"].PerformClick();
-                Assert.Equal(2, updates);
+                Assert.True(File.Exists(installer));
             }
             File.Delete(installer);
             service.Call("PublishVersion", "version", "1.0.0", "internalversion", CommonPara.InternalVersion.ToString());

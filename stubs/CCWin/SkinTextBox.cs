@@ -26,6 +26,19 @@ namespace CCWin.SkinControl
 
         public Color WaterColor { get; set; }
 
+        /// <summary>Masks the text. A masked box is single-line, as Windows masks single-line edits only.</summary>
+        public new char PasswordChar
+        {
+            get { return base.PasswordChar; }
+            set { base.PasswordChar = value; Multiline = Multiline; }
+        }
+
+        public override bool Multiline
+        {
+            get { return base.Multiline; }
+            set { base.Multiline = value && PasswordChar == '\0'; }
+        }
+
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
