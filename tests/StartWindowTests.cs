@@ -386,7 +386,7 @@ namespace ZenvaRen.Tests
             }
         }
 
-        [Fact(Skip = "issue 9 still open: the update check at start is being mended")]
+        [Fact]
         public void ANewerVersionIsOfferedAtStartAndFromTheMenu()
         {
             service.Call("PublishVersion", "version", "1.2.0", "internalversion", (CommonPara.InternalVersion + 1).ToString());
