@@ -9,6 +9,7 @@ using CCWin.SkinControl;
 using Gdu.WinFormUI;
 using ZenvaRen.Common;
 using ZenvaRen.Business;
+using static ZenvaRen.Business.HardDiskPartition;
 using System.IO;
 using CL.IO.Zip;
 
@@ -1208,30 +1209,6 @@ namespace ZenvaRen.UI
             Array.Sort(resultArray, new FileSortByName());
             string[] imageTypes = { ".JPG", ".JPEG", ".BMP", ".GIF", ".PNG" };
             return resultArray.Where(file => imageTypes.Contains(Path.GetExtension(file).ToUpper())).ToList();
-        }
-
-        /// <summary>
-        /// 各磁盘分区的剩余空间
-        /// </summary>
-        private List<HardDiskPartition> GetDiskListInfo()
-        {
-            List<HardDiskPartition> partitions = new List<HardDiskPartition>();
-            foreach (DriveInfo drive in DriveInfo.GetDrives().Where(d => d.IsReady))
-            {
-                HardDiskPartition partition = new HardDiskPartition();
-                partition.PartitionName = drive.Name;
-                partition.FreeSpace = drive.AvailableFreeSpace;
-                partitions.Add(partition);
-            }
-            return partitions;
-        }
-
-        /// <summary>
-        /// 文件夹（含子文件夹）的大小
-        /// </summary>
-        private long DirSize(DirectoryInfo dirInfo)
-        {
-            return dirInfo.GetFiles("*", SearchOption.AllDirectories).Sum(file => file.Length);
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ using System.Net.NetworkInformation;
 using CCWin;
 using ZenvaRen.Common;
 using ZenvaRen.Business;
+using static ZenvaRen.Business.HardDiskPartition;
 
 
 namespace ZenvaRen.UI

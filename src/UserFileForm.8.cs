@@ -224,22 +224,6 @@ namespace ZenvaRen.UI
             }
         }
 
-        /// <summary>
-        /// 各磁盘分区及其剩余空间
-        /// </summary>
-        private static List<HardDiskPartition> GetDiskListInfo()
-        {
-            return DriveInfo.GetDrives().Where(d => d.IsReady).Select(d => new HardDiskPartition { PartitionName = d.Name, FreeSpace = d.AvailableFreeSpace }).ToList();
-        }
-
-        /// <summary>
-        /// 文件夹（含子文件夹）的大小
-        /// </summary>
-        private static long DirSize(DirectoryInfo dirInfo)
-        {
-            return dirInfo.GetFiles("*", SearchOption.AllDirectories).Sum(f => f.Length);
-        }
-
         #endregion
 
         #region 创建作品
