@@ -4,8 +4,9 @@
 # the program under Mono (under Xvfb when there is no display). Closing the program (or Ctrl-C here) stops the stand-ins.
 #   bash start.sh                 start
 #   bash start.sh stop            stop what a start left running
-#   bash start.sh phone           be the phone: offer its FTP server to the transfer code the program shows, to send a work to it
-#   bash start.sh phone get NAME  the same, to get the package NAME (a file in .run/phone) back from it
+#   bash start.sh phone EMAIL           be the phone, logged in to the account EMAIL: serve its folder to that account's user ID
+#                                       and offer it to the transfer code the program shows, to send a work to it
+#   bash start.sh phone EMAIL get NAME  the same, to get the package NAME (a file in .run/phone) back from it
 set -eo pipefail
 cd "$(dirname "$0")"
 run="$PWD/.run"
@@ -23,22 +24,44 @@ if [ "$1" = stop ]; then
   stop
   exit 0
 fi
+# The phone's FTP server, serving .run/phone to the user $1 (the works window logs in as the account's user ID).
+ftp() {
+  [ -f "$run/ftp.pid" ] && kill -- "-$(cat "$run/ftp.pid")" 2>/dev/null || true
+  setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$ftpport" -d "$run/phone" -u "$1" -P "$(cat "$run/ftp-password")" -w >> "$run/ftp.log" 2>&1 &
+  echo $! > "$run/ftp.pid"
+}
+
 if [ "$1" = phone ]; then
-  exec /usr/bin/python3 - "$port" "$ftpport" "$run" "${@:2}" <<'PY'
-import json, sys, time, urllib.parse, urllib.request
-port, ftpport, run, args = sys.argv[1], sys.argv[2], sys.argv[3], sys.argv[4:]
+  [ -n "$2" ] || { echo "usage: bash start.sh phone EMAIL [get NAME]" >&2; exit 2; }
+  read -r userid code < <(/usr/bin/python3 - "$run" "$2" <<'PY'
+import json, sys, time
+run, email = sys.argv[1], sys.argv[2]
 for i in range(50):  # the service rewrites its state after every call
     try:
-        codes = [p["Code"] for p in json.load(open(run + "/service/state.json"))["FtpPairings"] if not p["Offered"]]
+        state = json.load(open(run + "/service/state.json"))
         break
     except ValueError:
         time.sleep(0.1)
+ids = [u["Id"] for u in state["Users"] if u["Email"].lower() == email.lower()]
+codes = [p["Code"] for p in state["FtpPairings"] if not p["Offered"]]
+if not ids:
+    sys.exit("no account " + email + " on the stand-in web service")
 if not codes:
     sys.exit("no transfer code is waiting for the phone: open the program's phone transfer first")
-fields = {"code": codes[-1], "host": "127.0.0.1", "port": ftpport, "user": "phone", "password": open(run + "/ftp-password").read().strip(),
-          "path": "/", "type": "0" if args[:1] == ["get"] else "1", "file": args[1] if args[:1] == ["get"] else ""}
-print(urllib.request.urlopen("http://127.0.0.1:%s/api/PhoneFtpOffer" % port, urllib.parse.urlencode(fields).encode()).read().decode())
+print(ids[0], codes[-1])
 PY
+  )
+  ftp "$userid"
+  for i in $(seq 50); do
+    (exec 3<>"/dev/tcp/127.0.0.1/$ftpport") 2>/dev/null && break
+    sleep 0.1
+  done
+  [ "$3" = get ] && type=0 file=$4 || type=1 file=
+  /usr/bin/python3 -c 'import sys, urllib.parse, urllib.request; a = sys.argv[2:]
+print(urllib.request.urlopen(sys.argv[1], urllib.parse.urlencode(dict(zip(a[::2], a[1::2]))).encode()).read().decode())' \
+    "http://127.0.0.1:$port/api/PhoneFtpOffer" code "$code" host 127.0.0.1 port "$ftpport" user "$userid" \
+    password "$(cat "$run/ftp-password")" path / type "$type" file "$file"
+  exit 0
 fi
 
 bash .ci/install
@@ -51,8 +74,7 @@ trap 'exit 130' INT TERM
 setsid dotnet stubs/WebService/bin/Debug/net10.0/WebService.dll "$port" "$run/service" > "$run/service.log" 2>&1 &
 echo $! > "$run/service.pid"
 [ -f "$run/ftp-password" ] || head -c 12 /dev/urandom | base64 | tr -dc A-Za-z0-9 > "$run/ftp-password"
-setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$ftpport" -d "$run/phone" -u phone -P "$(cat "$run/ftp-password")" -w > "$run/ftp.log" 2>&1 &
-echo $! > "$run/ftp.pid"
+ftp phone
 for i in $(seq 100); do
   (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break
   sleep 0.1

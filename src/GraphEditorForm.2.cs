@@ -164,9 +164,10 @@ namespace ZenvaRen.UI
                     e.Cancel = !CommonPara.IsDoOperate;
                     if (CommonPara.IsDoOperate)
                     {
-                        MovieLibraryOperate.ReportFinishCount();
                         //如果没有保存最后停留页面
                         SaveGraphEditorScript();
+                        GetFinishCount();
+                        MovieLibraryOperate.ReportFinishCount();
                         DeleteImageFileRub();//将剪切板图片存储文件清除
 
                         //不管在哪个界面都退出信息强制线程终止

@@ -718,6 +718,8 @@ namespace ZenvaRen.UI
                                 {
                                     this.ptbWeather.BackgroundImage = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\WeatherImages\\" + weatherImageNum + ".png"));
                                     this.lblTemperature.Text = loginUserLocationInfor.City + loginUserLocationInfor.District + "，" + weather + " " + temp;
+                                    this.ptbWeather.Visible = true;
+                                    this.lblTemperature.Visible = true;
                                 }));
                                 xdoc.Load(geFilePath + "\\AQI");
                                 File.Delete(geFilePath + "\\AQI");
@@ -1358,14 +1360,14 @@ namespace ZenvaRen.UI
                 ConfigPara.Instance.StartCount++;
                 GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
 
-                if (!Directory.Exists(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin"))
+                if (!Directory.Exists(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin"))
                 {
-                    Directory.CreateDirectory(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin");
+                    Directory.CreateDirectory(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin");
                 }
-                if (!File.Exists(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin\\mpic.jpg"))
+                if (!File.Exists(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\mpic.jpg"))
                 {
                     Image oldimage = this.BackgroundImage;
-                    oldimage.Save(Path.GetFullPath(CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin\\mpic.jpg"));
+                    oldimage.Save(Path.GetFullPath(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\mpic.jpg"));
                 }
                 SetFileExtend();
                 //更新检查
@@ -1396,7 +1398,7 @@ namespace ZenvaRen.UI
                 }
                 else
                 {
-                    ConfigPara.Instance.SkinPara = CommonPara.GmDocumentPath + "\\ZenvaRens\\SkinFile\\DefaultSkin";
+                    ConfigPara.Instance.SkinPara = CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin";
                 }
             }
             GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);

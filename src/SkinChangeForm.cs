@@ -43,8 +43,7 @@ namespace ZenvaRen.UI
         Thread downLoadSkinResourceThread;
 
         /// <summary>
-        /// Receives the full mpic.jpg path of the skin to show, or null when the pointer leaves a
-        /// thumbnail and no choice was saved.
+        /// Receives the full mpic.jpg path of the skin to show.
         /// </summary>
         public delegate void RefreshSkinEventHandle(string skinImgPath);
 
@@ -462,9 +461,8 @@ namespace ZenvaRen.UI
         {
             try
             {
-                // Restores the preview to the saved choice. This is null when no skin was saved,
-                // and handlers then receive null.
-                string tag = selSkinImgTag;
+                // Restores the preview to the saved choice; with no skin saved, the default skin.
+                string tag = selSkinImgTag ?? gmsSkinFilePath + "\\DefaultSkin\\mpic.jpg";
 
                 if (RefreshSkin != null)
                 {

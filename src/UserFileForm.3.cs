@@ -48,16 +48,17 @@ namespace ZenvaRen.UI
                     userMovieFileInfor = UserMovieFileOperate.GetEditMovieInforResult();
                     if (userMovieFileInfor != null)
                     {
-                        // The script file is read here and saved again below only so PopTitle, set
-                        // just before, reaches the saved script. The path is the work folder plus
+                        // The script file is read here and saved again below only so PopTitle and
+                        // PopDesc reach the saved script. The path is the work folder plus
                         // the editor script name with a .ges extension.
                         Dictionary<string, string> dic = GraphScriptOperate.GetScriptInfo(editMovieFile + "\\" + CommonPara.GraphEditorScript + ".ges", false);
                         // SaveGraphEditorScript takes the time by ref and may change it; the value
                         // set here is not read again afterwards.
                         DateTime time = DateTime.Now;
-                        // PopTitle has to be set before SaveGraphEditorScript runs, or the saved
-                        // script keeps the old title.
+                        // PopTitle and PopDesc have to be set before SaveGraphEditorScript runs, or the
+                        // saved script keeps the old title and genres.
                         MovieLinkPara.Instance.PopTitle = userMovieFileInfor.SubTitle;
+                        MovieLinkPara.Instance.PopDesc = userMovieFileInfor.Tags;
                         GraphScriptOperate.SaveGraphEditorScript(dic, editMovieFile + "\\" + CommonPara.GraphEditorScript + ".ges", ref time);
                         // Calling the edit tab handler with null arguments redraws the edit page
                         // with the new details.

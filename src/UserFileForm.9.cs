@@ -221,6 +221,7 @@ namespace ZenvaRen.UI
                 {
                     Find("lblDoingUserName" + i).Text = w.NickName;
                     Find("lblDoingFinishCount" + i).Text = w.FinishCount + "%";
+                    Find("lblDoingLastEdit" + i).Text = w.LastEditTime;
                     Find("pnlDoingUserImg" + i).BackgroundImage = DownloadImage(w.Avatar);
                 }
             }

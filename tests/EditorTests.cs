@@ -393,6 +393,7 @@ namespace ZenvaRen.Tests
         {
             string work = WorksTests.NewWork("作品_10", 3);
             GraphEditorForm form = Open(work);
+            Key(form, Keys.Down);
             Ui.Find<Control>(form, "rtbEditInfo").Text = "最后的解说";
             Ui.AnswerNext<WarningForm>("btnNo");
             form.Close();
@@ -402,9 +403,9 @@ namespace ZenvaRen.Tests
             form.Close();
             Ui.Pump();
             Assert.True(form.IsDisposed);
-            Assert.Equal("最后的解说", Script(work)["p3.png"]);
+            Assert.Equal("最后的解说", Script(work)["p2.png"]);
             JObject state = JObject.Parse(File.ReadAllText(Path.Combine(service.DataDir, "state.json")));
-            Assert.Equal(66, (int)state["FinishCounts"]["work-作品_10"]);
+            Assert.Equal(100, (int)state["FinishCounts"]["work-作品_10"]);
         }
 
         [Fact]

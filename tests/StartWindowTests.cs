@@ -122,7 +122,9 @@ namespace ZenvaRen.Tests
                 Assert.Matches("^[甲乙丙丁戊己庚辛壬癸][子丑寅卯辰巳午未申酉戌亥]年 闰?[正二三四五六七八九十冬腊]月[初十廿二三][一二三四五六七八九十] $", Ui.Find<Control>(form, "lblChineseDate").Text);
                 Steps.WaitFor(() => Regex.IsMatch(Ui.Find<Control>(form, "lblTimerShow").Text, @"^\d\d:\d\d:\d\d$"));
                 Assert.Equal("北京市，多云 12℃", Ui.Find<Control>(form, "lblTemperature").Text);
-                Assert.NotNull(Ui.Find<PictureBox>(form, "ptbWeather").BackgroundImage);
+                Assert.True(Ui.Find<Control>(form, "lblTemperature").Visible);
+                PictureBox weather = Ui.Find<PictureBox>(form, "ptbWeather");
+                Assert.True(weather.Visible && weather.BackgroundImage != null);
                 Control aqi = Ui.Find<Control>(form, "lblAQI");
                 Assert.True(aqi.Visible);
                 Assert.Equal(" 空气良 72", aqi.Text);
@@ -231,17 +233,25 @@ namespace ZenvaRen.Tests
                 Assert.True(regist && rules);
                 Assert.Equal("开通VIP可投稿更多作品，现在去开通？", asked);
                 Assert.True(form.Visible);
+                int works = 0;
+                foreach (string email in new[] { "rules@test.example", "vip@test.example" })
+                {
+                    Steps.WhenOpen<UserFileForm>(f => { works++; f.Close(); });
+                    LogIn(form, email, "pass1234", false);
+                }
+                Assert.Equal(2, works);
             }
         }
 
         [Fact]
         public void QrLoginAndTheRegisterWindowsQrCodeGoOnToTheSameDispatch()
         {
-            Account("scan@test.example", "signap");
+            Account("scan@test.example", "main");
             using (StartWindow form = Open())
             {
                 foreach (string opener in new[] { "btnQRcode", "lblRegist" })
                 {
+                    service.Call("SetUserOpt", "email", "scan@test.example", "optname", "signap", "optmsg", "", "opturl", "");
                     int rules = 0;
                     Steps.WhenOpen<Form>(f => service.Call("AppConfirmQrLogin", "key", UserLoginPara.Instance.QrCodekey, "email", "scan@test.example",
                         "pwd", CommonMethod.GetMD5("pass1234")), f => f is QrCodeForm || f is RegistForm);
@@ -289,6 +299,7 @@ namespace ZenvaRen.Tests
                 Steps.WhenOpen<GraphEditorForm>(f => { offlineEditor = CommonPara.IsOfflineEdit && !form.Visible; f.Close(); });
                 offline.PerformClick();
                 Assert.True(offlineEditor && form.Visible && !CommonPara.IsOfflineEdit);
+                Assert.True(File.Exists(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\gpic.jpg"));
             }
         }
 
@@ -370,6 +381,11 @@ namespace ZenvaRen.Tests
                     tiles = tilesOf(f);
                     Steps.Raise(tiles[1], "OnMouseEnter");
                     previewed = form.BackgroundImage != initial;
+                    Steps.Raise(tiles[1], "OnMouseLeave");
+                    using (Bitmap standard = new Bitmap(Path.GetFullPath(CommonPara.GmDocumentPath + "\\GraphMovieStudios\\SkinFile\\DefaultSkin\\mpic.jpg")))
+                    {
+                        previewed &= standard.GetPixel(450, 100) == ((Bitmap)form.BackgroundImage).GetPixel(450, 100);
+                    }
                     Steps.Raise(tiles[1], "OnClick");
                 }, f => tilesOf(f).Length == 2 && tilesOf(f).All(t => t.BackgroundImage != null));
                 Caption(form, "SysSkin");

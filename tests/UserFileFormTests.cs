@@ -270,14 +270,15 @@ namespace ZenvaRen.Tests
             Steps.WhenOpen<FilmInforForm>(f =>
             {
                 Steps.Type(f, "txtSubHead", "新的副标题");
+                Ui.Click(f, "chkSuspense");
                 NotePrompt();
                 Ui.Click(f, "btnCommitChange");
             });
             Ui.Click(form, "btnEditFilmInfor");
             Assert.Equal(new[] { "修改成功~" }, prompts);
-            Assert.Equal("新的副标题", Text("lblEditSubTitle"));
+            Assert.Equal(new[] { "新的副标题", "剧情/悬疑" }, new[] { Text("lblEditSubTitle"), Text("lblEditMovieType") });
             GraphScriptOperate.GetScriptInfo(WorksTests.Script(dir), false);
-            Assert.Equal("新的副标题", MovieLinkPara.Instance.PopTitle);
+            Assert.Equal(new[] { "新的副标题", "剧情/悬疑" }, new[] { MovieLinkPara.Instance.PopTitle, MovieLinkPara.Instance.PopDesc });
         }
 
         [Fact]
@@ -557,7 +558,8 @@ namespace ZenvaRen.Tests
 
             string link = "https://movie.example/subject/1000017/";
             Move(Work("夏天的图解", "剧情", "电影", link), "state", "official", "weeklv", "3", "score", "9");
-            Work("夏天的草稿", "剧情", "电影", link);
+            MovieLinkPara.Instance.Workid = Work("夏天的草稿", "剧情", "电影", link);
+            MovieLibraryOperate.ReportFinishCount();
             Ui.Click(form, "btnSearch");
             Ui.Click(form, "btnNoFoundMovie");
             Assert.True(Shown("pnlSearchNoFound"));
@@ -571,6 +573,7 @@ namespace ZenvaRen.Tests
             Assert.Equal(new[] { "最后的夏天", UserLoginPara.Instance.NickName, "夏天的图解", UserLoginPara.Instance.NickName + " 已获得" },
                 new[] { Text("lblWaitMovieTitle"), Text("lblDoingUserName1"), Text("lblOnlineFileTitile1"), Text("lblContribute") });
             Assert.Equal(new[] { true, false, false }, new[] { Shown("pnlDoing1"), Shown("pnlDoing2"), Shown("pnlOnline2") });
+            Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), Text("lblDoingLastEdit1"));
             string startedWith = null;
             Steps.WhenOpen<FilmInforForm>(f =>
             {

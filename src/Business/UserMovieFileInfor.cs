@@ -115,6 +115,10 @@ namespace ZenvaRen.Business
         /// </summary>
         public int FinishCount { get; set; }
         /// <summary>
+        /// 未完成作品最后编辑（上报完成度）的时间
+        /// </summary>
+        public string LastEditTime { get; set; } = "";
+        /// <summary>
         /// 关联影片的片名（未关联为""）
         /// </summary>
         public string MovieTitle { get; set; } = "";

@@ -98,6 +98,10 @@ public partial class Service
         reply["opttitle"] = user.OptName == "ckemail" ? "验证邮箱，成为图解师" : "";
         reply["optmsg"] = user.OptMsg;
         reply["opturl"] = user.OptUrl;
+        if (user.OptName == "signap" || user.OptName == "signvip")
+        {
+            user.OptName = "main";  // a one-time notice: the next login opens the works window
+        }
         return reply;
     }
 

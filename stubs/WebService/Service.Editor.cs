@@ -6,11 +6,13 @@ public partial class State
 {
     /// <summary>Work id → how far its captions are done, in percent.</summary>
     public Dictionary<string, int> FinishCounts = new Dictionary<string, int>();
+    /// <summary>Work id → when its finish count was last reported: when its draft was last edited.</summary>
+    public Dictionary<string, string> LastEditTimes = new Dictionary<string, string>();
 }
 
 public partial class Service
 {
-    /// <summary>Records the finish count ("finishcount", percent) of the work "workid".</summary>
+    /// <summary>Records the finish count ("finishcount", percent) of the work "workid", and the time.</summary>
     public JsonObject ReportFinishCount(Request r)
     {
         if (r["workid"] == "")
@@ -18,6 +20,7 @@ public partial class Service
             throw new ServiceException("作品编号为空");
         }
         Data.FinishCounts[r["workid"]] = r.Int("finishcount");
+        Data.LastEditTimes[r["workid"]] = Now();
         return Ok();
     }
 

@@ -158,6 +158,7 @@ public partial class Service
         json["MovieTitle"] = movie == null ? "" : movie[1];
         User user = Data.Users.Find(u => u.Id.ToString() == work.UserId);
         json["FinishCount"] = Data.FinishCounts.GetValueOrDefault(work.WorkID);
+        json["LastEditTime"] = Data.LastEditTimes.GetValueOrDefault(work.WorkID, "");
         json["NickName"] = user?.NickName;
         json["Avatar"] = user?.Avatar;
         if (s != null)
