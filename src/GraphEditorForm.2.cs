@@ -166,7 +166,6 @@ namespace ZenvaRen.UI
                     {
                         //如果没有保存最后停留页面
                         SaveGraphEditorScript();
-                        GetFinishCount();
                         MovieLibraryOperate.ReportFinishCount();
                         DeleteImageFileRub();//将剪切板图片存储文件清除
 
@@ -508,6 +507,7 @@ namespace ZenvaRen.UI
                     // LoadEditImage reloads the same page afterwards.
                     int surplusNum = selectImgListCount;
                     SaveLastSelectInfor(rtbEditInfo.Text.Trim());
+                    GetFinishCount();
                     CommonPara.LastEditPageNum = this.lstEditImage.SelectedIndex + 1;
                     // The draft goes to the .ges file in the edit folder. curSaveScriptTime is
                     // passed by ref so the save can update the last save time.

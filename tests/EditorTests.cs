@@ -404,6 +404,7 @@ namespace ZenvaRen.Tests
             Ui.Pump();
             Assert.True(form.IsDisposed);
             Assert.Equal("最后的解说", Script(work)["p2.png"]);
+            Assert.Equal(100, CommonPara.FinishCount);
             JObject state = JObject.Parse(File.ReadAllText(Path.Combine(service.DataDir, "state.json")));
             Assert.Equal(100, (int)state["FinishCounts"]["work-作品_10"]);
         }
