@@ -24,6 +24,14 @@ if [ "$1" = stop ]; then
   stop
   exit 0
 fi
+# Waits until something listens on 127.0.0.1:$1, trying $2 times a tenth of a second apart.
+listening() {
+  for i in $(seq "$2"); do
+    (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return
+    sleep 0.1
+  done
+}
+
 # The phone's FTP server, serving .run/phone to the user $1 (the works window logs in as the account's user ID).
 ftp() {
   [ -f "$run/ftp.pid" ] && kill -- "-$(cat "$run/ftp.pid")" 2>/dev/null || true
@@ -52,10 +60,7 @@ print(ids[0], codes[-1])
 PY
   )
   ftp "$userid"
-  for i in $(seq 50); do
-    (exec 3<>"/dev/tcp/127.0.0.1/$ftpport") 2>/dev/null && break
-    sleep 0.1
-  done
+  listening "$ftpport" 50
   [ "$3" = get ] && type=0 file=$4 || type=1 file=
   /usr/bin/python3 -c 'import sys, urllib.parse, urllib.request; a = sys.argv[2:]
 print(urllib.request.urlopen(sys.argv[1], urllib.parse.urlencode(dict(zip(a[::2], a[1::2]))).encode()).read().decode())' \
@@ -75,10 +80,7 @@ setsid dotnet stubs/WebService/bin/Debug/net10.0/WebService.dll "$port" "$run/se
 echo $! > "$run/service.pid"
 [ -f "$run/ftp-password" ] || head -c 12 /dev/urandom | base64 | tr -dc A-Za-z0-9 > "$run/ftp-password"
 ftp phone
-for i in $(seq 100); do
-  (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break
-  sleep 0.1
-done
+listening "$port" 100
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
   setsid mono src/bin/Debug/net48/ZenvaRen.exe &
