@@ -649,7 +649,7 @@ namespace ZenvaRen.UI
                             tbFirstImage.Value = 0;
 
                             FileStream fs = File.OpenRead(posterFirstPageSelectPath);
-                            ptbFirstPageEdit.Image = Image.FromStream(fs);              //将文件读入Stream对象中，并转换为picturebox能用的图片
+                            ptbFirstPageEdit.Image = new Bitmap(Image.FromStream(fs));              //将文件读入Stream对象中，并转换为picturebox能用的图片
                             ptbFirstPageEdit.SizeMode = PictureBoxSizeMode.StretchImage;
                             fs.Close();
                             ptbFirstPageEdit.Invalidate();
@@ -950,6 +950,7 @@ namespace ZenvaRen.UI
         #region 创建作品
         private void btnImportFilmPictures_Click(object sender, EventArgs e)
         {
+            bool waitingShown = false;
             try
             {
                 // The images are written to the temp folder first, because the MD5 values below
@@ -977,6 +978,7 @@ namespace ZenvaRen.UI
                 if (updateFolder.ShowDialog() == DialogResult.OK)
                 {
                     WaitingHelper.Start("作品创建中");
+                    waitingShown = true;
                     // The per-file size check runs before the work file is created. A rejection
                     // here creates nothing.
                     if (!IsImgSizeOk(updateFolder.SelectedPath))
@@ -984,6 +986,31 @@ namespace ZenvaRen.UI
                         WaitingHelper.End();
                         ThrowErrorForm("编辑部要求：单个图片文件的大小不允许超过5M,请自行筛选后再导入！");
                         return;
+                    }
+                    //创建作品所选择的图片在图片文件夹正确路径下
+                    imgList = FileInFolder(updateFolder.SelectedPath);           //遍历所选择文件内是否有其他文件
+                    // This return happens before the work file is created.
+                    if (imgList.Count == 0)
+                    {
+                        WaitingHelper.End();
+                        ThrowPromptForm("文件夹无图片~");
+                        return;
+                    }
+                    List<HardDiskPartition> hardDiskReadonly = GetDiskListInfo();
+                    DirectoryInfo dirInfo = new DirectoryInfo(updateFolder.SelectedPath);
+                    foreach (HardDiskPartition net in hardDiskReadonly)
+                    {
+                        // A partition matches when the folder's root name contains its name.
+                        // Free space equal to the folder size also counts as too little.
+                        if (dirInfo.Root.Name.Contains(net.PartitionName))
+                        {
+                            if (net.FreeSpace <= DirSize(dirInfo))
+                            {
+                                WaitingHelper.End();
+                                ThrowPromptForm("磁盘空间不够~");
+                                return;
+                            }
+                        }
                     }
                     //创建作品文件
                     UserMovieFileOperate.CreatMovieFile(userCreatMovieFileInfor);
@@ -1006,31 +1033,6 @@ namespace ZenvaRen.UI
                         MovieLinkPara.Instance.MovieSendFinish = -1;
                         MovieLinkPara.Instance.MovieLastSendImage = "";
                         MovieLinkPara.Instance.OkCount = 0;
-                        //创建作品所选择的图片在图片文件夹正确路径下
-                        imgList = FileInFolder(updateFolder.SelectedPath);           //遍历所选择文件内是否有其他文件
-                        // This return happens after the work file has already been created.
-                        if (imgList.Count == 0)
-                        {
-                            WaitingHelper.End();
-                            ThrowPromptForm("文件夹无图片~");
-                            return;
-                        }
-                        List<HardDiskPartition> hardDiskReadonly = GetDiskListInfo();
-                        DirectoryInfo dirInfo = new DirectoryInfo(updateFolder.SelectedPath);
-                        foreach (HardDiskPartition net in hardDiskReadonly)
-                        {
-                            // A partition matches when the folder's root name contains its name.
-                            // Free space equal to the folder size also counts as too little.
-                            if (dirInfo.Root.Name.Contains(net.PartitionName))
-                            {
-                                if (net.FreeSpace <= DirSize(dirInfo))
-                                {
-                                    WaitingHelper.End();
-                                    ThrowPromptForm("磁盘空间不够~");
-                                    return;
-                                }
-                            }
-                        }
 
                         CommonPara.CreatTime = DateTime.Now.ToString();
                         // The file-time suffix makes each creation get its own folder, even when
@@ -1047,6 +1049,7 @@ namespace ZenvaRen.UI
                         // completed copy and the waiting dialog closes only afterwards.
                         bool result = d.EndInvoke(ar);
                         WaitingHelper.End();
+                        waitingShown = false;
                         if (result)
                         {
                             ThrowPromptForm("作品创建成功~");
@@ -1069,6 +1072,11 @@ namespace ZenvaRen.UI
             catch (Exception ex)
             {
                 CommonMethod.LogException(ex);
+                if (waitingShown)
+                {
+                    WaitingHelper.End();
+                    ThrowPromptForm("作品创建失败~");
+                }
             }
         }
         #endregion

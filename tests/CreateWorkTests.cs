@@ -221,6 +221,8 @@ namespace ZenvaRen.Tests
                 Steps.ChooseFile(Folder("notes.txt", 3));
                 Assert.Equal("文件夹无图片~", Message(form, "btnImportFilmPictures"));
                 Assert.False(Directory.Exists(WorksTests.Library));
+                JToken works = JObject.Parse(File.ReadAllText(Path.Combine(service.DataDir, "state.json")))["Works"];
+                Assert.DoesNotContain(works, w => (string)w["UserId"] == UserLoginPara.Instance.UserID);
             }
         }
     }
