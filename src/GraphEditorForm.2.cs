@@ -663,6 +663,7 @@ namespace ZenvaRen.UI
                     if (process.ProcessName == "GraphScreenCapture")
                     {
                         process.Kill();
+                        process.WaitForExit();
                     }
                 }
 
