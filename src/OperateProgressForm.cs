@@ -153,10 +153,17 @@ namespace ZenvaRen.UI
             {
                 // Whatever the outcome, the form closes once the work ends. The close is posted to
                 // the UI thread because this code runs on the worker thread.
-                this.BeginInvoke(new EventHandler((sender, e) =>
+                try
                 {
-                    Close();
-                }));
+                    this.BeginInvoke(new EventHandler((sender, e) =>
+                    {
+                        Close();
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window has already been closed and disposed.
+                }
             }
         }
 
@@ -192,10 +199,17 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                this.BeginInvoke(new EventHandler((sender, e) =>
+                try
                 {
-                    Close();
-                }));
+                    this.BeginInvoke(new EventHandler((sender, e) =>
+                    {
+                        Close();
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window has already been closed and disposed.
+                }
             }
         }
 
@@ -256,10 +270,17 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                this.BeginInvoke(new EventHandler((sender, e) =>
+                try
                 {
-                    Close();
-                }));
+                    this.BeginInvoke(new EventHandler((sender, e) =>
+                    {
+                        Close();
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window has already been closed and disposed.
+                }
             }
         }
 
@@ -323,10 +344,17 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                this.BeginInvoke(new EventHandler((sender, e) =>
+                try
                 {
-                    Close();
-                }));
+                    this.BeginInvoke(new EventHandler((sender, e) =>
+                    {
+                        Close();
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window has already been closed and disposed.
+                }
             }
         }
 

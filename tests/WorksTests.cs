@@ -160,5 +160,24 @@ namespace ZenvaRen.Tests
                 Directory.GetFiles(back, "*", SearchOption.AllDirectories).Select(f => f.Substring(back.Length)));
             Assert.Equal(File.ReadAllBytes(work + "\\p2.png"), File.ReadAllBytes(back + "\\p2.png"));
         }
+
+        [Fact]
+        public void ClosingTheProgressWindowDuringAnExportLeavesTheProgramRunning()
+        {
+            string root = Ui.NewDocumentPath();
+            string work = NewWork("大作品_1", 1);
+            byte[] noise = new byte[30 << 20];
+            new Random(1).NextBytes(noise);
+            File.WriteAllBytes(work + "\\noise.bin", noise);
+            bool? exported = null;
+            using (OperateProgressForm export = new OperateProgressForm("Export", work, root + "\\大作品.gms"))
+            {
+                export.ExportResult += ok => exported = ok;
+                export.Shown += (s, e) => export.Close();
+                ShowDialog(export);
+            }
+            Steps.WaitFor(() => exported != null);
+            System.Threading.Thread.Sleep(500);
+        }
     }
 }
