@@ -506,6 +506,7 @@ namespace ZenvaRen.UI
                     {
                         ThrowPromptForm("已是最新版了~");
                     }
+                    return;
                 }
                 if (CommonPara.IsUpdateSuccess)
                 {
