@@ -217,6 +217,18 @@ namespace ZenvaRen.UI
             {
                 DownloadFileInfor downloadFileInfor = (DownloadFileInfor)e.UserState;
                 downloadFileInforList.Remove(downloadFileInfor);
+                if (e.Error != null || e.Cancelled)
+                {
+                    if (e.Error != null)
+                    {
+                        CommonMethod.LogException(e.Error);
+                    }
+                    if (File.Exists(downloadFileInfor.SavePath))
+                    {
+                        File.Delete(downloadFileInfor.SavePath);
+                    }
+                    return;
+                }
                 foreach (Control control in pnlSkinImg.Controls)
                 {
                     if (control is Panel)
