@@ -383,6 +383,21 @@ namespace ZenvaRen.UI
                 // An abort from FormClosing also ends here, leaving IsTransFileFinish false.
                 CommonMethod.LogException(ex);
                 CommonPara.IsTransFileFinish = false;
+                if (!(ex is ThreadAbortException))
+                {
+                    try
+                    {
+                        ThrowErrorForm(ex.Message);
+                        this.Invoke(new EventHandler(delegate
+                        {
+                            this.Close();
+                        }));
+                    }
+                    catch (Exception closeEx)
+                    {
+                        CommonMethod.LogException(closeEx);
+                    }
+                }
             }
         }
 

@@ -171,5 +171,26 @@ namespace ZenvaRen.Tests
             Assert.False((bool)upload["Finished"]);
             Assert.Single(upload["Pages"]);
         }
+
+        [Fact]
+        public void AnImageThatCannotBeCopiedEndsTheUploadWithItsError()
+        {
+            Ui.NewDocumentPath();
+            string work = WorksTests.NewWork("缺图作品_5", 3);
+            SetupUpload(work);
+            File.Delete(work + "\\p2.png");
+            string error = null;
+            Steps.WhenOpen<ErrorForm>(f =>
+            {
+                error = Ui.Find<Control>(f, "lblMessage").Text;
+                Ui.Click(f, "btnOK");
+            });
+            using (TransFileForm form = new TransFileForm())
+            {
+                WorksTests.ShowDialog(form);
+            }
+            Assert.Contains("p2.png", error);
+            Assert.False(CommonPara.IsTransFileFinish);
+        }
     }
 }
