@@ -154,7 +154,7 @@ namespace ZenvaRen.UI
 
                         //加载
                         FileStream fileStream = System.IO.File.OpenRead(userImgSelectPath);
-                        ptbUserSelImage.Image = Image.FromStream(fileStream);
+                        ptbUserSelImage.Image = new Bitmap(Image.FromStream(fileStream));
                         ptbUserSelImage.SizeMode = PictureBoxSizeMode.StretchImage;
                         fileStream.Close();
                         ptbUserSelImage.Invalidate();
