@@ -832,6 +832,7 @@ namespace ZenvaRen.UI
             }
             catch (Exception ex)
             {
+                WaitingHelper.End();
                 CommonMethod.LogException(ex);
                 ThrowPromptForm("解析失败了~");
             }

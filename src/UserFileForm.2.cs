@@ -827,6 +827,7 @@ namespace ZenvaRen.UI
             }
             catch (Exception err)
             {
+                WaitingHelper.End();
                 CommonMethod.LogException(err);
             }
         }
