@@ -1,605 +1,827 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CCWin;
+using CCWin.SkinControl;
+using System.Net.Sockets;
+using System.Threading;
+using System.Net.NetworkInformation;
+
+
 namespace ZenvaRen.UI
 {
-    partial class UserFileForm
+    public partial class UserFileForm : CCWin.CCSkinMain
     {
-        private void btnDbSearchFirst_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                dbSearchMoviePageNum = 0;
-                this.IniDbMovieSearchPage();
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void btnDbSearchLast_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                if (dbSearchMoviePageNum > 0)
-                {
-                    dbSearchMoviePageNum--;
-                    this.IniDbMovieSearchPage();
-                }
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void btnDbSearchNext_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                if (dbSearchMoviePageNum < Common.DbSearchPara.Instance.PageTotal - 1)
-                {
-                    dbSearchMoviePageNum++;
-                    this.IniDbMovieSearchPage();
-                }
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void btnDbSearchEnd_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                dbSearchMoviePageNum = Common.DbSearchPara.Instance.PageTotal - 1;
-                this.IniDbMovieSearchPage();
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void btnDbSearchJump_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                if (System.Convert.ToInt32(txtDbSearchJumpNum.SkinTxt.Text.Trim()) <=
-                    Common.DbSearchPara.Instance.PageTotal && System.Convert.ToInt32(txtDbSearchJumpNum.SkinTxt.Text.Trim()) > 0)
-                {
-                    dbSearchMoviePageNum = System.Convert.ToInt32(txtDbSearchJumpNum.SkinTxt.Text.Trim()) - 1;
-                    this.IniDbMovieSearchPage();
-                }
-
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void ptbNoFound_Click(object sender, System.EventArgs e)
-        {
-            lblAddOriginal_Click(null, null);
-        }
-
-        private void btnDouBanLink_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                if (txtDouBanLink.SkinTxt.Text.Trim() != "")
-                {
-                    Common.DbSearchPara.Instance.PostDbUrl = txtDouBanLink.SkinTxt.Text.Trim();
-                    this.IniDoingMoviePage();
-                }
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void btnStartEdit_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                ZenvaRen.Common.CommonPara.IsCreatNewMovie = true;
-                FilmInforForm filmInforForm = new FilmInforForm(Common.DbSearchPara.Instance.PostDbUrl, null);
-                filmInforForm.RefreshMovieFile +=
-                    new FilmInforForm.RefreshMovieFileEventHandle(filmInforForm_RefreshMovieFile);
-                filmInforForm.ShowDialog();
-
-                if (isAddFileSuccess && addMovieDir != "")
-                {
-                    editMovieFile = addMovieDir;
-                    isAddFileSuccess = false;
-                    addMovieDir = "";
-                    this.btnEdit_Click(null, null);
-                }
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void ConfigTSMItem_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                ZenvaRen.UI.ConfigForm dlg = new ConfigForm();
-                dlg.ShowDialog();
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void ToolTSMItem_Click(object sender, System.EventArgs e)
-        {
-            try
-            {              
-          
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void ScreenCaptureTSMItem_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-              
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-
-        }
-
-        private void CheckUpdateTSMItem_Click(object sender, System.EventArgs e)
-        {
-            try
-            {                
-                this.CheckUpdate(false);
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void AboutTSMItem_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                ZenvaRen.UI.AboutForm dlg = new AboutForm();
-                dlg.ShowDialog();
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
-        private void pnlUserMoviePlay_Click(object sender, System.EventArgs e)
-        {
-            try
-            {
-                Common.CommonPara.UserSelOnlineMovieId = ((System.Windows.Forms.Panel)sender).Tag.ToString();
-                Common.CommonPara.IsUserJumpToMovieShow = true;
-                Common.CommonPara.IsOfflineEdit = false;
-                GraphEditorForm graphEditorForm = new GraphEditorForm();
-                graphEditorForm.ShowDialog();
-                Common.CommonPara.IsUserJumpToMovieShow = false;
-            }
-            catch (System.Exception ex)
-            {
-                Common.CommonPara.IsUserJumpToMovieShow = false;
-                Common.CommonMethod.LogException(ex);
-            }
-        }
-
+        #region 程序组件初始化
         /// <summary>
-        /// 必需的设计器变量。
+        /// Creates every control and suspends layout, then calls InitializeComponentPart2 through
+        /// InitializeComponentPart9 in order.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
+        private void InitializeComponent()
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenvaRen.UI.UserFileForm));
+            this.pnlEditor = new CCWin.SkinControl.SkinPanel();
+            this.txtEditJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnEditEnd = new CCWin.SkinControl.SkinButton();
+            this.btnEditNext = new CCWin.SkinControl.SkinButton();
+            this.btnEditJump = new CCWin.SkinControl.SkinButton();
+            this.btnEditLast = new CCWin.SkinControl.SkinButton();
+            this.btnEditFirst = new CCWin.SkinControl.SkinButton();
+            this.lblEditTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.pnlEditImg = new CCWin.SkinControl.SkinPanel();
+            this.lblEditMobile = new CCWin.SkinControl.SkinLabel();
+            this.lblEditAll = new CCWin.SkinControl.SkinLabel();
+            this.lblEditComputer = new CCWin.SkinControl.SkinLabel();
+            this.ptbLibraryFilter = new CCWin.SkinControl.SkinPictureBox();
+            this.lblEditComputerS = new CCWin.SkinControl.SkinLabel();
+            this.lblEditAllS = new CCWin.SkinControl.SkinLabel();
+            this.lblEditMobileS = new CCWin.SkinControl.SkinLabel();
+            this.pnlSelectDetail = new CCWin.SkinControl.SkinPanel();
+            this.pnlFileImage = new CCWin.SkinControl.SkinPanel();
+            this.ptbSZ = new CCWin.SkinControl.SkinPictureBox();
+            this.PtbZJ = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbLD = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlUserMoviePlay = new CCWin.SkinControl.SkinPanel();
+            this.pnlEditorDetial = new CCWin.SkinControl.SkinPanel();
+            this.btnEditFilmInfor = new CCWin.SkinControl.SkinButton();
+            this.btnTransMobile = new CCWin.SkinControl.SkinButton();
+            this.btnImport = new CCWin.SkinControl.SkinButton();
+            this.lblEditMovieName = new CCWin.SkinControl.SkinLabel();
+            this.lblEditSubTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblEditMovieType = new CCWin.SkinControl.SkinLabel();
+            this.lblLastEditTime = new CCWin.SkinControl.SkinLabel();
+            this.lblFinishCount = new CCWin.SkinControl.SkinLabel();
+            this.lblMoviePageNum = new CCWin.SkinControl.SkinLabel();
+            this.lblCreateTime = new CCWin.SkinControl.SkinLabel();
+            this.btnEdit = new CCWin.SkinControl.SkinButton();
+            this.btnSend = new CCWin.SkinControl.SkinButton();
+            this.btnDelete = new CCWin.SkinControl.SkinButton();
+            this.btnExport = new CCWin.SkinControl.SkinButton();
+            this.pnlCurEditFinishCount = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg0 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg10 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg20 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg30 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg40 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg50 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg60 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg70 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg80 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg90 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg95 = new CCWin.SkinControl.SkinPanel();
+            this.pnlFinishImg100 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnlineDetial = new CCWin.SkinControl.SkinPanel();
+            this.lblOnlineMovieName = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineSubTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineMovieType = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineScore = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineDM = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineGold = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineLiked = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlinePlayed = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineSC = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineGL = new CCWin.SkinControl.SkinLabel();
+            this.btnOnlineScore = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineShare = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineCS = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineXX = new CCWin.SkinControl.SkinButton();
+            this.pnlOnlineScore = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficalDetial = new CCWin.SkinControl.SkinPanel();
+            this.lblOfficialMovieName = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialSubTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialMovieType = new CCWin.SkinControl.SkinLabel();
+            this.pnlCurOfficialScore = new CCWin.SkinControl.SkinPanel();
+            this.lblOfficialScore = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialDM = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialGold = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialLiked = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialPlayed = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialFB = new CCWin.SkinControl.SkinLabel();
+            this.lblOfficialGL = new CCWin.SkinControl.SkinLabel();
+            this.btnOfficialShare = new CCWin.SkinControl.SkinButton();
+            this.pnlOfficialS0 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS1 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS2 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS3 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS4 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS5 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS6 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS7 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS8 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS9 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialS10 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnDateDetial = new CCWin.SkinControl.SkinPanel();
+            this.lblOnDateMovieName = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateSubTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateMovieType = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateDJS = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateDM = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateGold = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateLiked = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDatePlayed = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateSX = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateGL = new CCWin.SkinControl.SkinLabel();
+            this.btnOnDateShare = new CCWin.SkinControl.SkinButton();
+            this.pnlOfflineDetial = new CCWin.SkinControl.SkinPanel();
+            this.lblOfflineMovieName = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineSubTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineMovieType = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineResend = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineReason = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineXX = new CCWin.SkinControl.SkinLabel();
+            this.lblOfflineGL = new CCWin.SkinControl.SkinLabel();
+            this.btnOfflineSend = new CCWin.SkinControl.SkinButton();
+            this.btnOfflineEdit = new CCWin.SkinControl.SkinButton();
+            this.pnlMainPage = new CCWin.SkinControl.SkinPanel();
+            this.webMainPage = new System.Windows.Forms.WebBrowser();
+            this.pnlOfficial = new CCWin.SkinControl.SkinPanel();
+            this.ptbUserFileNoImage = new System.Windows.Forms.PictureBox();
+            this.txtOfficialJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnOfficialEnd = new CCWin.SkinControl.SkinButton();
+            this.btnOfficialNext = new CCWin.SkinControl.SkinButton();
+            this.btnOfficialJump = new CCWin.SkinControl.SkinButton();
+            this.btnOfficialLast = new CCWin.SkinControl.SkinButton();
+            this.btnOfficialFirst = new CCWin.SkinControl.SkinButton();
+            this.lblOfficialTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.ptbOfficialLoading = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbOfficialSelect = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlOfficialImg = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialZT = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfficialLX = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfficialJZ = new CCWin.SkinControl.SkinLabel();
+            this.pnlOffline = new CCWin.SkinControl.SkinPanel();
+            this.ptbNoOperate = new CCWin.SkinControl.SkinPictureBox();
+            this.txtOfflineJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnOfflineEnd = new CCWin.SkinControl.SkinButton();
+            this.btnOfflineNext = new CCWin.SkinControl.SkinButton();
+            this.btnOfflineJump = new CCWin.SkinControl.SkinButton();
+            this.btnOfflineLast = new CCWin.SkinControl.SkinButton();
+            this.btnOfflineFirst = new CCWin.SkinControl.SkinButton();
+            this.lblOfflineTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.ptbOfflineLoading = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbOfflineSelect = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlOfflineImg = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfflineZT = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfflineLX = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfflineJZ = new CCWin.SkinControl.SkinLabel();
+            this.btnSearch = new CCWin.SkinControl.SkinButton();
+            this.txtSearch = new CCWin.SkinControl.SkinTextBox();
+            this.lblAddOriginal = new CCWin.SkinControl.SkinLabel();
+            this.lblMessage = new CCWin.SkinControl.SkinLabel();
+            this.lblUserName = new CCWin.SkinControl.SkinLabel();
+            this.pnlUserImage = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox4 = new CCWin.SkinControl.SkinPictureBox();
+            this.skinPictureBox7 = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlMenuItem = new CCWin.SkinControl.SkinPanel();
+            this.skinPanel2 = new CCWin.SkinControl.SkinPanel();
+            this.skinPanel3 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOfficialBtn = new CCWin.SkinControl.SkinPanel();
+            this.lblOfficalNumB = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfficialBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.lblOfficalNumH = new CCWin.SkinControl.SkinLabel();
+            this.pnlMainBtn = new CCWin.SkinControl.SkinPanel();
+            this.pnlMainBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.pnlEditBtn = new CCWin.SkinControl.SkinPanel();
+            this.lblEditNumB = new CCWin.SkinControl.SkinLabel();
+            this.pnlEditBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.lblEditNumH = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfflineBtn = new CCWin.SkinControl.SkinPanel();
+            this.lblOfflineNumB = new CCWin.SkinControl.SkinLabel();
+            this.pnlOfflineBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.lblOfflineNumH = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineBtn = new CCWin.SkinControl.SkinPanel();
+            this.lblOnlineNumB = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnDateBtn = new CCWin.SkinControl.SkinPanel();
+            this.lblOnDateNumB = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.lblOnlineNumH = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnDateBtnSel = new CCWin.SkinControl.SkinPanel();
+            this.lblOnDateNumH = new CCWin.SkinControl.SkinLabel();
+            this.pnlSearchMovie = new CCWin.SkinControl.SkinPanel();
+            this.ptbNoDbImage = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbSearchResultLoading = new CCWin.SkinControl.SkinPictureBox();
+            this.txtDbSearchJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnDbSearchEnd = new CCWin.SkinControl.SkinButton();
+            this.btnDbSearchNext = new CCWin.SkinControl.SkinButton();
+            this.btnDbSearchJump = new CCWin.SkinControl.SkinButton();
+            this.btnDbSearchLast = new CCWin.SkinControl.SkinButton();
+            this.btnDbSearchFirst = new CCWin.SkinControl.SkinButton();
+            this.lblDbSearchTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.pnlDbSearchImg = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox10 = new CCWin.SkinControl.SkinPictureBox();
+            this.skinPictureBox1 = new CCWin.SkinControl.SkinPictureBox();
+            this.btnNoFoundMovie = new CCWin.SkinControl.SkinButton();
+            this.lblDbSearchInfor = new CCWin.SkinControl.SkinLabel();
+            this.pnlMovieDoing = new CCWin.SkinControl.SkinPanel();
+            this.ptbNoFileFound = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbNoDbImg = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnlineUserShow = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnline1 = new CCWin.SkinControl.SkinPanel();
+            this.ptbOnlineFileScore1 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblOnlineFileTitile1 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileScore1 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileEditor1 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileSubTitile1 = new CCWin.SkinControl.SkinLabel();
+            this.skinLabel62 = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineFileImg1 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnlineFilmPlay1 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox3 = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlOnline2 = new CCWin.SkinControl.SkinPanel();
+            this.ptbOnlineFileScore2 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblOnlineFileTitile2 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileScore2 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileEditor2 = new CCWin.SkinControl.SkinLabel();
+            this.lblOnlineFileSubTitile2 = new CCWin.SkinControl.SkinLabel();
+            this.skinLabel64 = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineFileImg2 = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnlineFilmPlay2 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox5 = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlDoingUserShow = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoing1 = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoingUserImg1 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox32 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingLastEdit1 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingFinishCount1 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingUserName1 = new CCWin.SkinControl.SkinLabel();
+            this.pnlDoing5 = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoingUserImg5 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox36 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingUserName5 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingLastEdit5 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingFinishCount5 = new CCWin.SkinControl.SkinLabel();
+            this.pnlDoing2 = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoingUserImg2 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox33 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingUserName2 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingLastEdit2 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingFinishCount2 = new CCWin.SkinControl.SkinLabel();
+            this.pnlDoing4 = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoingUserImg4 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox35 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingUserName4 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingLastEdit4 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingFinishCount4 = new CCWin.SkinControl.SkinLabel();
+            this.pnlDoing3 = new CCWin.SkinControl.SkinPanel();
+            this.pnlDoingUserImg3 = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox34 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingUserName3 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingLastEdit3 = new CCWin.SkinControl.SkinLabel();
+            this.lblDoingFinishCount3 = new CCWin.SkinControl.SkinLabel();
+            this.skinPanel1 = new CCWin.SkinControl.SkinPanel();
+            this.ptbWaitScore = new CCWin.SkinControl.SkinPictureBox();
+            this.lblWaitScore = new CCWin.SkinControl.SkinLabel();
+            this.btnStartEdit = new CCWin.SkinControl.SkinButton();
+            this.lblContribute = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitDirector = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitActor = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitType = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitPlace = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitYear = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitMovieTitle = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitGold = new CCWin.SkinControl.SkinLabel();
+            this.lblWaitNum = new CCWin.SkinControl.SkinLabel();
+            this.skinLabel34 = new CCWin.SkinControl.SkinLabel();
+            this.skinPictureBox23 = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlWaitMovieImg = new CCWin.SkinControl.SkinPanel();
+            this.skinPictureBox2 = new CCWin.SkinControl.SkinPictureBox();
+            this.skinLabel30 = new CCWin.SkinControl.SkinLabel();
+            this.skinLabel53 = new CCWin.SkinControl.SkinLabel();
+            this.lblWeiAndOnlineNum = new CCWin.SkinControl.SkinLabel();
+            this.ptbScore0 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore10 = new CCWin.SkinControl.SkinPictureBox();
+            this.lblDoingNum = new CCWin.SkinControl.SkinLabel();
+            this.skinPictureBox19 = new CCWin.SkinControl.SkinPictureBox();
+            this.skinPictureBox30 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore9 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore8 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore7 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore6 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore5 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore4 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore3 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore2 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbScore1 = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlSearchNoFound = new CCWin.SkinControl.SkinPanel();
+            this.txtDouBanLink = new CCWin.SkinControl.SkinTextBox();
+            this.btnDouBanLink = new CCWin.SkinControl.SkinButton();
+            this.skinLabel71 = new CCWin.SkinControl.SkinLabel();
+            this.skinLabel69 = new CCWin.SkinControl.SkinLabel();
+            this.skinPictureBox62 = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbNoFound = new CCWin.SkinControl.SkinPictureBox();
+            this.cmsJZ = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.tsmJZQB = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmJZDY = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmJZDSJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsOnlineZT = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.tsmOnlineZTQB = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnlineZTDS = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnlineZTSJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnlineZTAJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnlineZTBJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnlineZTCJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsOfficialZT = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.tsmOfficialZTQB = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfficialZTWPJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfficialZTLD = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfficialZTZJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfficialZTSZ = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsOfflineZT = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.tsmOfflineZTQB = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfflineZTSDXX = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOfflinePSSBXX = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlOnlineJZ = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineLX = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineZT = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnlineImg = new CCWin.SkinControl.SkinPanel();
+            this.ptbOnlineSelect = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbOnlineLoading = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlOnline = new CCWin.SkinControl.SkinPanel();
+            this.txtOnlineJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnOnlineEnd = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineNext = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineJump = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineLast = new CCWin.SkinControl.SkinButton();
+            this.btnOnlineFirst = new CCWin.SkinControl.SkinButton();
+            this.lblOnlineTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.cmsConfig = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.ConfigTSMItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolTSMItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ScreenCaptureTSMItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CheckUpdateTSMItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.AboutTSMItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnBack = new CCWin.SkinControl.SkinButton();
+            this.btnAhead = new CCWin.SkinControl.SkinButton();
+            this.pnlOnDate = new CCWin.SkinControl.SkinPanel();
+            this.txtOnDateJumpNum = new CCWin.SkinControl.SkinTextBox();
+            this.btnOnDateEnd = new CCWin.SkinControl.SkinButton();
+            this.btnOnDateNext = new CCWin.SkinControl.SkinButton();
+            this.btnOnDateJump = new CCWin.SkinControl.SkinButton();
+            this.btnOnDateLast = new CCWin.SkinControl.SkinButton();
+            this.btnOnDateFirst = new CCWin.SkinControl.SkinButton();
+            this.ptbOnDateLoading = new CCWin.SkinControl.SkinPictureBox();
+            this.ptbOnDateSelect = new CCWin.SkinControl.SkinPictureBox();
+            this.pnlOnDateImg = new CCWin.SkinControl.SkinPanel();
+            this.pnlOnDateZT = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnDateLX = new CCWin.SkinControl.SkinLabel();
+            this.pnlOnDateJZ = new CCWin.SkinControl.SkinLabel();
+            this.lblOnDateTotalNum = new CCWin.SkinControl.SkinLabel();
+            this.onDateTimer = new System.Windows.Forms.Timer(this.components);
+            this.cmsOnDateZT = new CCWin.SkinControl.SkinContextMenuStrip();
+            this.tsmOnDateZTQB = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnDateZTSJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnDateZTAJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnDateZTBJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmOnDateZTCJ = new System.Windows.Forms.ToolStripMenuItem();
+            this.autoDockerUF = new ZenvaRen.UI.AutoDocker(this.components);
+            this.pnlEditor.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbLibraryFilter)).BeginInit();
+            this.pnlSelectDetail.SuspendLayout();
+            this.pnlFileImage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbSZ)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PtbZJ)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbLD)).BeginInit();
+            this.pnlEditorDetial.SuspendLayout();
+            this.pnlOnlineDetial.SuspendLayout();
+            this.pnlOfficalDetial.SuspendLayout();
+            this.pnlOnDateDetial.SuspendLayout();
+            this.pnlOfflineDetial.SuspendLayout();
+            this.pnlMainPage.SuspendLayout();
+            this.pnlOfficial.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbUserFileNoImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOfficialLoading)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOfficialSelect)).BeginInit();
+            this.pnlOffline.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbNoOperate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOfflineLoading)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOfflineSelect)).BeginInit();
+            this.pnlUserImage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox7)).BeginInit();
+            this.pnlMenuItem.SuspendLayout();
+            this.pnlOfficialBtn.SuspendLayout();
+            this.pnlOfficialBtnSel.SuspendLayout();
+            this.pnlEditBtn.SuspendLayout();
+            this.pnlEditBtnSel.SuspendLayout();
+            this.pnlOfflineBtn.SuspendLayout();
+            this.pnlOfflineBtnSel.SuspendLayout();
+            this.pnlOnlineBtn.SuspendLayout();
+            this.pnlOnDateBtn.SuspendLayout();
+            this.pnlOnlineBtnSel.SuspendLayout();
+            this.pnlOnDateBtnSel.SuspendLayout();
+            this.pnlSearchMovie.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbNoDbImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbSearchResultLoading)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox1)).BeginInit();
+            this.pnlMovieDoing.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbNoFileFound)).BeginInit();
+            this.pnlOnlineUserShow.SuspendLayout();
+            this.pnlOnline1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnlineFileScore1)).BeginInit();
+            this.pnlOnlineFileImg1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox3)).BeginInit();
+            this.pnlOnline2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnlineFileScore2)).BeginInit();
+            this.pnlOnlineFileImg2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox5)).BeginInit();
+            this.pnlDoingUserShow.SuspendLayout();
+            this.pnlDoing1.SuspendLayout();
+            this.pnlDoingUserImg1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox32)).BeginInit();
+            this.pnlDoing5.SuspendLayout();
+            this.pnlDoingUserImg5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox36)).BeginInit();
+            this.pnlDoing2.SuspendLayout();
+            this.pnlDoingUserImg2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox33)).BeginInit();
+            this.pnlDoing4.SuspendLayout();
+            this.pnlDoingUserImg4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox35)).BeginInit();
+            this.pnlDoing3.SuspendLayout();
+            this.pnlDoingUserImg3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox34)).BeginInit();
+            this.skinPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbWaitScore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbScore1)).BeginInit();
+            this.pnlSearchNoFound.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.skinPictureBox62)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbNoFound)).BeginInit();
+            this.cmsJZ.SuspendLayout();
+            this.cmsOnlineZT.SuspendLayout();
+            this.cmsOfficialZT.SuspendLayout();
+            this.cmsOfflineZT.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnlineSelect)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnlineLoading)).BeginInit();
+            this.pnlOnline.SuspendLayout();
+            this.cmsConfig.SuspendLayout();
+            this.pnlOnDate.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnDateLoading)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbOnDateSelect)).BeginInit();
+            this.cmsOnDateZT.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlEditor
+            // 
+            this.pnlEditor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(247)))), ((int)(((byte)(250)))));
+            this.pnlEditor.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnlEditor.BackgroundImage")));
+            this.pnlEditor.Controls.Add(this.txtEditJumpNum);
+            this.pnlEditor.Controls.Add(this.btnEditEnd);
+            this.pnlEditor.Controls.Add(this.btnEditNext);
+            this.pnlEditor.Controls.Add(this.btnEditJump);
+            this.pnlEditor.Controls.Add(this.btnEditLast);
+            this.pnlEditor.Controls.Add(this.btnEditFirst);
+            this.pnlEditor.Controls.Add(this.lblEditTotalNum);
+            this.pnlEditor.Controls.Add(this.pnlEditImg);
+            this.pnlEditor.Controls.Add(this.lblEditMobile);
+            this.pnlEditor.Controls.Add(this.lblEditAll);
+            this.pnlEditor.Controls.Add(this.lblEditComputer);
+            this.pnlEditor.Controls.Add(this.ptbLibraryFilter);
+            this.pnlEditor.Controls.Add(this.lblEditComputerS);
+            this.pnlEditor.Controls.Add(this.lblEditAllS);
+            this.pnlEditor.Controls.Add(this.lblEditMobileS);
+            this.pnlEditor.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.pnlEditor.DownBack = null;
+            this.pnlEditor.Location = new System.Drawing.Point(200, 60);
+            this.pnlEditor.MouseBack = null;
+            this.pnlEditor.Name = "pnlEditor";
+            this.pnlEditor.NormlBack = null;
+            this.pnlEditor.Size = new System.Drawing.Size(550, 540);
+            this.pnlEditor.TabIndex = 270;
+            this.pnlEditor.Visible = false;
+            // 
+            // txtEditJumpNum
+            // 
+            this.txtEditJumpNum.BackColor = System.Drawing.Color.Transparent;
+            this.txtEditJumpNum.DownBack = null;
+            this.txtEditJumpNum.Icon = null;
+            this.txtEditJumpNum.IconIsButton = false;
+            this.txtEditJumpNum.IconMouseState = CCWin.SkinClass.ControlState.Normal;
+            this.txtEditJumpNum.IsPasswordChat = '\0';
+            this.txtEditJumpNum.IsSystemPasswordChar = false;
+            this.txtEditJumpNum.Lines = new string[0];
+            this.txtEditJumpNum.Location = new System.Drawing.Point(368, 479);
+            this.txtEditJumpNum.Margin = new System.Windows.Forms.Padding(0);
+            this.txtEditJumpNum.MaxLength = 32767;
+            this.txtEditJumpNum.MinimumSize = new System.Drawing.Size(28, 28);
+            this.txtEditJumpNum.MouseBack = null;
+            this.txtEditJumpNum.MouseState = CCWin.SkinClass.ControlState.Normal;
+            this.txtEditJumpNum.Multiline = false;
+            this.txtEditJumpNum.Name = "txtEditJumpNum";
+            this.txtEditJumpNum.NormlBack = null;
+            this.txtEditJumpNum.Padding = new System.Windows.Forms.Padding(5);
+            this.txtEditJumpNum.ReadOnly = false;
+            this.txtEditJumpNum.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtEditJumpNum.Size = new System.Drawing.Size(93, 28);
+            this.txtEditJumpNum.SkinTxt.BackColor = System.Drawing.Color.White;
+            this.txtEditJumpNum.SkinTxt.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtEditJumpNum.SkinTxt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtEditJumpNum.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtEditJumpNum.SkinTxt.ForeColor = System.Drawing.Color.DimGray;
+            this.txtEditJumpNum.SkinTxt.Location = new System.Drawing.Point(5, 5);
+            this.txtEditJumpNum.SkinTxt.Name = "BaseText";
+            this.txtEditJumpNum.SkinTxt.Size = new System.Drawing.Size(83, 19);
+            this.txtEditJumpNum.SkinTxt.TabIndex = 0;
+            this.txtEditJumpNum.SkinTxt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtEditJumpNum.SkinTxt.WaterColor = System.Drawing.Color.Silver;
+            this.txtEditJumpNum.SkinTxt.WaterText = "填写跳转页数";
+            this.txtEditJumpNum.TabIndex = 315;
+            this.txtEditJumpNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtEditJumpNum.WaterColor = System.Drawing.Color.Silver;
+            this.txtEditJumpNum.WaterText = "填写跳转页数";
+            this.txtEditJumpNum.WordWrap = true;
+            // 
+            // btnEditEnd
+            // 
+            this.btnEditEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnEditEnd.BackColor = System.Drawing.Color.Transparent;
+            this.btnEditEnd.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(21)))), ((int)(((byte)(26)))));
+            this.btnEditEnd.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btnEditEnd.DownBack = ((System.Drawing.Image)(resources.GetObject("btnEditEnd.DownBack")));
+            this.btnEditEnd.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btnEditEnd.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnEditEnd.Location = new System.Drawing.Point(332, 478);
+            this.btnEditEnd.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEditEnd.MouseBack = ((System.Drawing.Image)(resources.GetObject("btnEditEnd.MouseBack")));
+            this.btnEditEnd.Name = "btnEditEnd";
+            this.btnEditEnd.NormlBack = ((System.Drawing.Image)(resources.GetObject("btnEditEnd.NormlBack")));
+            this.btnEditEnd.Size = new System.Drawing.Size(30, 30);
+            this.btnEditEnd.TabIndex = 313;
+            this.btnEditEnd.UseVisualStyleBackColor = false;
+            this.btnEditEnd.Click += new System.EventHandler(this.btnEditEnd_Click);
+            // 
+            // btnEditNext
+            // 
+            this.btnEditNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnEditNext.BackColor = System.Drawing.Color.Transparent;
+            this.btnEditNext.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(21)))), ((int)(((byte)(26)))));
+            this.btnEditNext.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btnEditNext.DownBack = ((System.Drawing.Image)(resources.GetObject("btnEditNext.DownBack")));
+            this.btnEditNext.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btnEditNext.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnEditNext.Location = new System.Drawing.Point(295, 478);
+            this.btnEditNext.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEditNext.MouseBack = ((System.Drawing.Image)(resources.GetObject("btnEditNext.MouseBack")));
+            this.btnEditNext.Name = "btnEditNext";
+            this.btnEditNext.NormlBack = ((System.Drawing.Image)(resources.GetObject("btnEditNext.NormlBack")));
+            this.btnEditNext.Size = new System.Drawing.Size(30, 30);
+            this.btnEditNext.TabIndex = 314;
+            this.btnEditNext.UseVisualStyleBackColor = false;
+            this.btnEditNext.Click += new System.EventHandler(this.btnEditNext_Click);
+            // 
+            // btnEditJump
+            // 
+            this.btnEditJump.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnEditJump.BackColor = System.Drawing.Color.Transparent;
+            this.btnEditJump.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(21)))), ((int)(((byte)(26)))));
+            this.btnEditJump.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btnEditJump.DownBack = ((System.Drawing.Image)(resources.GetObject("btnEditJump.DownBack")));
+            this.btnEditJump.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btnEditJump.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnEditJump.ForeColor = System.Drawing.Color.DimGray;
+            this.btnEditJump.Location = new System.Drawing.Point(466, 478);
+            this.btnEditJump.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEditJump.MouseBack = ((System.Drawing.Image)(resources.GetObject("btnEditJump.MouseBack")));
+            this.btnEditJump.Name = "btnEditJump";
+            this.btnEditJump.NormlBack = ((System.Drawing.Image)(resources.GetObject("btnEditJump.NormlBack")));
+            this.btnEditJump.Size = new System.Drawing.Size(50, 30);
+            this.btnEditJump.TabIndex = 312;
+            this.btnEditJump.Text = "跳转";
+            this.btnEditJump.UseVisualStyleBackColor = false;
+            this.btnEditJump.Click += new System.EventHandler(this.btnEditJump_Click);
+            // 
+            // btnEditLast
+            // 
+            this.btnEditLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnEditLast.BackColor = System.Drawing.Color.Transparent;
+            this.btnEditLast.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(21)))), ((int)(((byte)(26)))));
+            this.btnEditLast.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btnEditLast.DownBack = ((System.Drawing.Image)(resources.GetObject("btnEditLast.DownBack")));
+            this.btnEditLast.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btnEditLast.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnEditLast.Location = new System.Drawing.Point(251, 478);
+            this.btnEditLast.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEditLast.MouseBack = ((System.Drawing.Image)(resources.GetObject("btnEditLast.MouseBack")));
+            this.btnEditLast.Name = "btnEditLast";
+            this.btnEditLast.NormlBack = ((System.Drawing.Image)(resources.GetObject("btnEditLast.NormlBack")));
+            this.btnEditLast.Size = new System.Drawing.Size(30, 30);
+            this.btnEditLast.TabIndex = 310;
+            this.btnEditLast.UseVisualStyleBackColor = false;
+            this.btnEditLast.Click += new System.EventHandler(this.btnEditLast_Click);
+            // 
+            // btnEditFirst
+            // 
+            this.btnEditFirst.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnEditFirst.BackColor = System.Drawing.Color.Transparent;
+            this.btnEditFirst.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(21)))), ((int)(((byte)(26)))));
+            this.btnEditFirst.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btnEditFirst.DownBack = ((System.Drawing.Image)(resources.GetObject("btnEditFirst.DownBack")));
+            this.btnEditFirst.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btnEditFirst.Font = new System.Drawing.Font("新宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnEditFirst.Location = new System.Drawing.Point(214, 478);
+            this.btnEditFirst.Margin = new System.Windows.Forms.Padding(0);
+            this.btnEditFirst.MouseBack = ((System.Drawing.Image)(resources.GetObject("btnEditFirst.MouseBack")));
+            this.btnEditFirst.Name = "btnEditFirst";
+            this.btnEditFirst.NormlBack = ((System.Drawing.Image)(resources.GetObject("btnEditFirst.NormlBack")));
+            this.btnEditFirst.Size = new System.Drawing.Size(30, 30);
+            this.btnEditFirst.TabIndex = 311;
+            this.btnEditFirst.UseVisualStyleBackColor = false;
+            this.btnEditFirst.Click += new System.EventHandler(this.btnEditFirst_Click);
+            // 
+            // lblEditTotalNum
+            // 
+            this.lblEditTotalNum.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditTotalNum.AutoEllipsis = true;
+            this.lblEditTotalNum.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditTotalNum.BorderColor = System.Drawing.Color.White;
+            this.lblEditTotalNum.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditTotalNum.ForeColor = System.Drawing.Color.DimGray;
+            this.lblEditTotalNum.Location = new System.Drawing.Point(26, 483);
+            this.lblEditTotalNum.Name = "lblEditTotalNum";
+            this.lblEditTotalNum.Size = new System.Drawing.Size(185, 21);
+            this.lblEditTotalNum.TabIndex = 309;
+            // 
+            // pnlEditImg
+            // 
+            this.pnlEditImg.AutoScroll = true;
+            this.pnlEditImg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(247)))), ((int)(((byte)(250)))));
+            this.pnlEditImg.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.pnlEditImg.DownBack = null;
+            this.pnlEditImg.Font = new System.Drawing.Font("微软雅黑", 8F, System.Drawing.FontStyle.Bold);
+            this.pnlEditImg.ForeColor = System.Drawing.Color.Black;
+            this.pnlEditImg.Location = new System.Drawing.Point(32, 110);
+            this.pnlEditImg.MouseBack = null;
+            this.pnlEditImg.Name = "pnlEditImg";
+            this.pnlEditImg.NormlBack = null;
+            this.pnlEditImg.Size = new System.Drawing.Size(484, 350);
+            this.pnlEditImg.TabIndex = 308;
+            // 
+            // lblEditMobile
+            // 
+            this.lblEditMobile.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditMobile.AutoEllipsis = true;
+            this.lblEditMobile.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditMobile.BorderColor = System.Drawing.Color.White;
+            this.lblEditMobile.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditMobile.ForeColor = System.Drawing.Color.Black;
+            this.lblEditMobile.Image = ((System.Drawing.Image)(resources.GetObject("lblEditMobile.Image")));
+            this.lblEditMobile.Location = new System.Drawing.Point(353, 79);
+            this.lblEditMobile.Name = "lblEditMobile";
+            this.lblEditMobile.Size = new System.Drawing.Size(162, 30);
+            this.lblEditMobile.TabIndex = 305;
+            this.lblEditMobile.Text = "手机端";
+            this.lblEditMobile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblEditMobile.Click += new System.EventHandler(this.lblEditMobile_Click);
+            // 
+            // lblEditAll
+            // 
+            this.lblEditAll.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditAll.AutoEllipsis = true;
+            this.lblEditAll.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditAll.BorderColor = System.Drawing.Color.White;
+            this.lblEditAll.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditAll.ForeColor = System.Drawing.Color.Black;
+            this.lblEditAll.Image = ((System.Drawing.Image)(resources.GetObject("lblEditAll.Image")));
+            this.lblEditAll.Location = new System.Drawing.Point(192, 79);
+            this.lblEditAll.Name = "lblEditAll";
+            this.lblEditAll.Size = new System.Drawing.Size(162, 30);
+            this.lblEditAll.TabIndex = 306;
+            this.lblEditAll.Text = "全部作品";
+            this.lblEditAll.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblEditAll.Click += new System.EventHandler(this.lblEditAll_Click);
+            // 
+            // lblEditComputer
+            // 
+            this.lblEditComputer.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditComputer.AutoEllipsis = true;
+            this.lblEditComputer.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditComputer.BorderColor = System.Drawing.Color.White;
+            this.lblEditComputer.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditComputer.ForeColor = System.Drawing.Color.Black;
+            this.lblEditComputer.Image = ((System.Drawing.Image)(resources.GetObject("lblEditComputer.Image")));
+            this.lblEditComputer.Location = new System.Drawing.Point(31, 79);
+            this.lblEditComputer.Name = "lblEditComputer";
+            this.lblEditComputer.Size = new System.Drawing.Size(162, 30);
+            this.lblEditComputer.TabIndex = 307;
+            this.lblEditComputer.Text = "电脑端";
+            this.lblEditComputer.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblEditComputer.Click += new System.EventHandler(this.lblEditComputer_Click);
+            // 
+            // ptbLibraryFilter
+            // 
+            this.ptbLibraryFilter.BackColor = System.Drawing.Color.Transparent;
+            this.ptbLibraryFilter.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ptbLibraryFilter.BackgroundImage")));
+            this.ptbLibraryFilter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ptbLibraryFilter.Location = new System.Drawing.Point(316, 522);
+            this.ptbLibraryFilter.Name = "ptbLibraryFilter";
+            this.ptbLibraryFilter.Size = new System.Drawing.Size(160, 115);
+            this.ptbLibraryFilter.TabIndex = 240;
+            this.ptbLibraryFilter.TabStop = false;
+            this.ptbLibraryFilter.Visible = false;
+            // 
+            // lblEditComputerS
+            // 
+            this.lblEditComputerS.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditComputerS.AutoEllipsis = true;
+            this.lblEditComputerS.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditComputerS.BorderColor = System.Drawing.Color.White;
+            this.lblEditComputerS.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditComputerS.ForeColor = System.Drawing.Color.White;
+            this.lblEditComputerS.Image = ((System.Drawing.Image)(resources.GetObject("lblEditComputerS.Image")));
+            this.lblEditComputerS.Location = new System.Drawing.Point(31, 79);
+            this.lblEditComputerS.Name = "lblEditComputerS";
+            this.lblEditComputerS.Size = new System.Drawing.Size(162, 30);
+            this.lblEditComputerS.TabIndex = 317;
+            this.lblEditComputerS.Text = "电脑端";
+            this.lblEditComputerS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblEditAllS
+            // 
+            this.lblEditAllS.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditAllS.AutoEllipsis = true;
+            this.lblEditAllS.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditAllS.BorderColor = System.Drawing.Color.White;
+            this.lblEditAllS.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditAllS.ForeColor = System.Drawing.Color.White;
+            this.lblEditAllS.Image = ((System.Drawing.Image)(resources.GetObject("lblEditAllS.Image")));
+            this.lblEditAllS.Location = new System.Drawing.Point(192, 79);
+            this.lblEditAllS.Name = "lblEditAllS";
+            this.lblEditAllS.Size = new System.Drawing.Size(162, 30);
+            this.lblEditAllS.TabIndex = 316;
+            this.lblEditAllS.Text = "全部作品";
+            this.lblEditAllS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblEditMobileS
+            // 
+            this.lblEditMobileS.ArtTextStyle = CCWin.SkinControl.ArtTextStyle.None;
+            this.lblEditMobileS.AutoEllipsis = true;
+            this.lblEditMobileS.BackColor = System.Drawing.Color.Transparent;
+            this.lblEditMobileS.BorderColor = System.Drawing.Color.White;
+            this.lblEditMobileS.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblEditMobileS.ForeColor = System.Drawing.Color.White;
+            this.lblEditMobileS.Image = ((System.Drawing.Image)(resources.GetObject("lblEditMobileS.Image")));
+            this.lblEditMobileS.Location = new System.Drawing.Point(353, 79);
+            this.lblEditMobileS.Name = "lblEditMobileS";
+            this.lblEditMobileS.Size = new System.Drawing.Size(162, 30);
+            this.lblEditMobileS.TabIndex = 318;
+            this.lblEditMobileS.Text = "手机端";
+            this.lblEditMobileS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // pnlSelectDetail
+            // 
+            this.pnlSelectDetail.BackColor = System.Drawing.Color.Transparent;
+            this.pnlSelectDetail.Controls.Add(this.pnlFileImage);
+            this.pnlSelectDetail.Controls.Add(this.pnlEditorDetial);
+            this.pnlSelectDetail.Controls.Add(this.pnlOnlineDetial);
+            this.pnlSelectDetail.Controls.Add(this.pnlOfficalDetial);
+            this.pnlSelectDetail.Controls.Add(this.pnlOnDateDetial);
+            this.pnlSelectDetail.Controls.Add(this.pnlOfflineDetial);
+            this.pnlSelectDetail.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.pnlSelectDetail.DownBack = null;
+            this.pnlSelectDetail.Location = new System.Drawing.Point(750, 60);
+            this.pnlSelectDetail.MouseBack = null;
+            this.pnlSelectDetail.Name = "pnlSelectDetail";
+            this.pnlSelectDetail.NormlBack = null;
+            this.pnlSelectDetail.Size = new System.Drawing.Size(250, 540);
+            this.pnlSelectDetail.TabIndex = 271;
+            this.pnlSelectDetail.Visible = false;
+            // 
+            // pnlFileImage
+            // 
+            this.pnlFileImage.BackColor = System.Drawing.Color.Transparent;
+            this.pnlFileImage.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnlFileImage.BackgroundImage")));
+            this.pnlFileImage.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnlFileImage.Controls.Add(this.ptbSZ);
+            this.pnlFileImage.Controls.Add(this.PtbZJ);
+            this.pnlFileImage.Controls.Add(this.ptbLD);
+            this.pnlFileImage.Controls.Add(this.pnlUserMoviePlay);
+            this.pnlFileImage.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.pnlFileImage.DownBack = null;
+            this.pnlFileImage.Location = new System.Drawing.Point(0, 0);
+            this.pnlFileImage.MouseBack = null;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
         }
-
-        #region 窗体对象
-        private string editMovieFile = "";
-        private string editSelectTag = "LocalMovieFile";
-        private string addMovieDir = "";
-        private string gmLibraryPath = Common.CommonPara.GmDocumentPath + "\\GraphEditor\\GraphEditorLibrary";
-        private string importFileName = "";
-        private string exportFileName = "";
-        private string unZipFoldName = "";
-        private string curUserSelectMovieFile = "";
-        private string offlineWorkId = "";
-        private int onlineMoviePageNum = 0;
-        private int onDateMoviePageNum = 0;
-        private int officialMoviePageNum = 0;
-        private int offlineMoviePageNum = 0;
-        private int dbSearchMoviePageNum = 0;
-        private int curLocalFilePageNum = 1;
-        private int totalLocalFilePageNum = 0;
-        private int curUserLocalFilmNum = 0;
-        private bool isAddFileSuccess = false;
-        private bool isImportSuccess = false;
-        private bool isExportSuccess = false;
-        private bool isTransSuccess = false;
-        private System.Collections.Generic.Dictionary<string, Business.UserMovieFileInfor> userMovieFileDic = new System.Collections.Generic.Dictionary<string, Business.UserMovieFileInfor>();
-        private System.TimeSpan tsOnDate = System.TimeSpan.Zero;
         #endregion
-
-        private CCWin.SkinControl.SkinPanel pnlEditor;
-        private CCWin.SkinControl.SkinTextBox txtEditJumpNum;
-        private CCWin.SkinControl.SkinButton btnEditEnd;
-        private CCWin.SkinControl.SkinButton btnEditNext;
-        private CCWin.SkinControl.SkinButton btnEditJump;
-        private CCWin.SkinControl.SkinButton btnEditLast;
-        private CCWin.SkinControl.SkinButton btnEditFirst;
-        private CCWin.SkinControl.SkinLabel lblEditTotalNum;
-        private CCWin.SkinControl.SkinPanel pnlEditImg;
-        private CCWin.SkinControl.SkinLabel lblEditMobile;
-        private CCWin.SkinControl.SkinLabel lblEditAll;
-        private CCWin.SkinControl.SkinLabel lblEditComputer;
-        private CCWin.SkinControl.SkinPictureBox ptbLibraryFilter;
-        private CCWin.SkinControl.SkinLabel lblEditComputerS;
-        private CCWin.SkinControl.SkinLabel lblEditAllS;
-        private CCWin.SkinControl.SkinLabel lblEditMobileS;
-        private CCWin.SkinControl.SkinPanel pnlSelectDetail;
-        private CCWin.SkinControl.SkinPanel pnlFileImage;
-        private CCWin.SkinControl.SkinPictureBox ptbSZ;
-        private CCWin.SkinControl.SkinPictureBox PtbZJ;
-        private CCWin.SkinControl.SkinPictureBox ptbLD;
-        private CCWin.SkinControl.SkinPanel pnlUserMoviePlay;
-        private CCWin.SkinControl.SkinPanel pnlEditorDetial;
-        private CCWin.SkinControl.SkinButton btnEditFilmInfor;
-        private CCWin.SkinControl.SkinButton btnTransMobile;
-        private CCWin.SkinControl.SkinButton btnImport;
-        private CCWin.SkinControl.SkinLabel lblEditMovieName;
-        private CCWin.SkinControl.SkinLabel lblEditSubTitle;
-        private CCWin.SkinControl.SkinLabel lblEditMovieType;
-        private CCWin.SkinControl.SkinLabel lblLastEditTime;
-        private CCWin.SkinControl.SkinLabel lblFinishCount;
-        private CCWin.SkinControl.SkinLabel lblMoviePageNum;
-        private CCWin.SkinControl.SkinLabel lblCreateTime;
-        private CCWin.SkinControl.SkinButton btnEdit;
-        private CCWin.SkinControl.SkinButton btnSend;
-        private CCWin.SkinControl.SkinButton btnDelete;
-        private CCWin.SkinControl.SkinButton btnExport;
-        private CCWin.SkinControl.SkinPanel pnlCurEditFinishCount;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg0;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg10;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg20;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg30;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg40;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg50;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg60;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg70;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg80;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg90;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg95;
-        private CCWin.SkinControl.SkinPanel pnlFinishImg100;
-        private CCWin.SkinControl.SkinPanel pnlOnlineDetial;
-        private CCWin.SkinControl.SkinLabel lblOnlineMovieName;
-        private CCWin.SkinControl.SkinLabel lblOnlineSubTitle;
-        private CCWin.SkinControl.SkinLabel lblOnlineMovieType;
-        private CCWin.SkinControl.SkinLabel lblOnlineScore;
-        private CCWin.SkinControl.SkinLabel lblOnlineDM;
-        private CCWin.SkinControl.SkinLabel lblOnlineGold;
-        private CCWin.SkinControl.SkinLabel lblOnlineLiked;
-        private CCWin.SkinControl.SkinLabel lblOnlinePlayed;
-        private CCWin.SkinControl.SkinLabel lblOnlineSC;
-        private CCWin.SkinControl.SkinLabel lblOnlineGL;
-        private CCWin.SkinControl.SkinButton btnOnlineScore;
-        private CCWin.SkinControl.SkinButton btnOnlineShare;
-        private CCWin.SkinControl.SkinButton btnOnlineCS;
-        private CCWin.SkinControl.SkinButton btnOnlineXX;
-        private CCWin.SkinControl.SkinPanel pnlOnlineScore;
-        private CCWin.SkinControl.SkinPanel pnlOfficalDetial;
-        private CCWin.SkinControl.SkinLabel lblOfficialMovieName;
-        private CCWin.SkinControl.SkinLabel lblOfficialSubTitle;
-        private CCWin.SkinControl.SkinLabel lblOfficialMovieType;
-        private CCWin.SkinControl.SkinPanel pnlCurOfficialScore;
-        private CCWin.SkinControl.SkinLabel lblOfficialScore;
-        private CCWin.SkinControl.SkinLabel lblOfficialDM;
-        private CCWin.SkinControl.SkinLabel lblOfficialGold;
-        private CCWin.SkinControl.SkinLabel lblOfficialLiked;
-        private CCWin.SkinControl.SkinLabel lblOfficialPlayed;
-        private CCWin.SkinControl.SkinLabel lblOfficialFB;
-        private CCWin.SkinControl.SkinLabel lblOfficialGL;
-        private CCWin.SkinControl.SkinButton btnOfficialShare;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS0;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS1;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS2;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS3;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS4;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS5;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS6;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS7;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS8;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS9;
-        private CCWin.SkinControl.SkinPanel pnlOfficialS10;
-        private CCWin.SkinControl.SkinPanel pnlOnDateDetial;
-        private CCWin.SkinControl.SkinLabel lblOnDateMovieName;
-        private CCWin.SkinControl.SkinLabel lblOnDateSubTitle;
-        private CCWin.SkinControl.SkinLabel lblOnDateMovieType;
-        private CCWin.SkinControl.SkinLabel lblOnDateDJS;
-        private CCWin.SkinControl.SkinLabel lblOnDateDM;
-        private CCWin.SkinControl.SkinLabel lblOnDateGold;
-        private CCWin.SkinControl.SkinLabel lblOnDateLiked;
-        private CCWin.SkinControl.SkinLabel lblOnDatePlayed;
-        private CCWin.SkinControl.SkinLabel lblOnDateSX;
-        private CCWin.SkinControl.SkinLabel lblOnDateGL;
-        private CCWin.SkinControl.SkinButton btnOnDateShare;
-        private CCWin.SkinControl.SkinPanel pnlOfflineDetial;
-        private CCWin.SkinControl.SkinLabel lblOfflineMovieName;
-        private CCWin.SkinControl.SkinLabel lblOfflineSubTitle;
-        private CCWin.SkinControl.SkinLabel lblOfflineMovieType;
-        private CCWin.SkinControl.SkinLabel lblOfflineResend;
-        private CCWin.SkinControl.SkinLabel lblOfflineReason;
-        private CCWin.SkinControl.SkinLabel lblOfflineXX;
-        private CCWin.SkinControl.SkinLabel lblOfflineGL;
-        private CCWin.SkinControl.SkinButton btnOfflineSend;
-        private CCWin.SkinControl.SkinButton btnOfflineEdit;
-        private CCWin.SkinControl.SkinPanel pnlMainPage;
-        private System.Windows.Forms.WebBrowser webMainPage;
-        private CCWin.SkinControl.SkinPanel pnlOfficial;
-        private System.Windows.Forms.PictureBox ptbUserFileNoImage;
-        private CCWin.SkinControl.SkinTextBox txtOfficialJumpNum;
-        private CCWin.SkinControl.SkinButton btnOfficialEnd;
-        private CCWin.SkinControl.SkinButton btnOfficialNext;
-        private CCWin.SkinControl.SkinButton btnOfficialJump;
-        private CCWin.SkinControl.SkinButton btnOfficialLast;
-        private CCWin.SkinControl.SkinButton btnOfficialFirst;
-        private CCWin.SkinControl.SkinLabel lblOfficialTotalNum;
-        private CCWin.SkinControl.SkinPictureBox ptbOfficialLoading;
-        private CCWin.SkinControl.SkinPictureBox ptbOfficialSelect;
-        private CCWin.SkinControl.SkinPanel pnlOfficialImg;
-        private CCWin.SkinControl.SkinLabel pnlOfficialZT;
-        private CCWin.SkinControl.SkinLabel pnlOfficialLX;
-        private CCWin.SkinControl.SkinLabel pnlOfficialJZ;
-        private CCWin.SkinControl.SkinPanel pnlOffline;
-        private CCWin.SkinControl.SkinPictureBox ptbNoOperate;
-        private CCWin.SkinControl.SkinTextBox txtOfflineJumpNum;
-        private CCWin.SkinControl.SkinButton btnOfflineEnd;
-        private CCWin.SkinControl.SkinButton btnOfflineNext;
-        private CCWin.SkinControl.SkinButton btnOfflineJump;
-        private CCWin.SkinControl.SkinButton btnOfflineLast;
-        private CCWin.SkinControl.SkinButton btnOfflineFirst;
-        private CCWin.SkinControl.SkinLabel lblOfflineTotalNum;
-        private CCWin.SkinControl.SkinPictureBox ptbOfflineLoading;
-        private CCWin.SkinControl.SkinPictureBox ptbOfflineSelect;
-        private CCWin.SkinControl.SkinPanel pnlOfflineImg;
-        private CCWin.SkinControl.SkinLabel pnlOfflineZT;
-        private CCWin.SkinControl.SkinLabel pnlOfflineLX;
-        private CCWin.SkinControl.SkinLabel pnlOfflineJZ;
-        private CCWin.SkinControl.SkinButton btnSearch;
-        private CCWin.SkinControl.SkinTextBox txtSearch;
-        private CCWin.SkinControl.SkinLabel lblAddOriginal;
-        private CCWin.SkinControl.SkinLabel lblMessage;
-        private CCWin.SkinControl.SkinLabel lblUserName;
-        private CCWin.SkinControl.SkinPanel pnlUserImage;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox4;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox7;
-        private CCWin.SkinControl.SkinPanel pnlMenuItem;
-        private CCWin.SkinControl.SkinPanel skinPanel2;
-        private CCWin.SkinControl.SkinPanel skinPanel3;
-        private CCWin.SkinControl.SkinPanel pnlOfficialBtn;
-        private CCWin.SkinControl.SkinLabel lblOfficalNumB;
-        private CCWin.SkinControl.SkinPanel pnlOfficialBtnSel;
-        private CCWin.SkinControl.SkinLabel lblOfficalNumH;
-        private CCWin.SkinControl.SkinPanel pnlMainBtn;
-        private CCWin.SkinControl.SkinPanel pnlMainBtnSel;
-        private CCWin.SkinControl.SkinPanel pnlEditBtn;
-        private CCWin.SkinControl.SkinLabel lblEditNumB;
-        private CCWin.SkinControl.SkinPanel pnlEditBtnSel;
-        private CCWin.SkinControl.SkinLabel lblEditNumH;
-        private CCWin.SkinControl.SkinPanel pnlOfflineBtn;
-        private CCWin.SkinControl.SkinLabel lblOfflineNumB;
-        private CCWin.SkinControl.SkinPanel pnlOfflineBtnSel;
-        private CCWin.SkinControl.SkinLabel lblOfflineNumH;
-        private CCWin.SkinControl.SkinPanel pnlOnlineBtn;
-        private CCWin.SkinControl.SkinLabel lblOnlineNumB;
-        private CCWin.SkinControl.SkinPanel pnlOnDateBtn;
-        private CCWin.SkinControl.SkinLabel lblOnDateNumB;
-        private CCWin.SkinControl.SkinPanel pnlOnlineBtnSel;
-        private CCWin.SkinControl.SkinLabel lblOnlineNumH;
-        private CCWin.SkinControl.SkinPanel pnlOnDateBtnSel;
-        private CCWin.SkinControl.SkinLabel lblOnDateNumH;
-        private CCWin.SkinControl.SkinPanel pnlSearchMovie;
-        private CCWin.SkinControl.SkinPictureBox ptbNoDbImage;
-        private CCWin.SkinControl.SkinPictureBox ptbSearchResultLoading;
-        private CCWin.SkinControl.SkinTextBox txtDbSearchJumpNum;
-        private CCWin.SkinControl.SkinButton btnDbSearchEnd;
-        private CCWin.SkinControl.SkinButton btnDbSearchNext;
-        private CCWin.SkinControl.SkinButton btnDbSearchJump;
-        private CCWin.SkinControl.SkinButton btnDbSearchLast;
-        private CCWin.SkinControl.SkinButton btnDbSearchFirst;
-        private CCWin.SkinControl.SkinLabel lblDbSearchTotalNum;
-        private CCWin.SkinControl.SkinPanel pnlDbSearchImg;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox10;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox1;
-        private CCWin.SkinControl.SkinButton btnNoFoundMovie;
-        private CCWin.SkinControl.SkinLabel lblDbSearchInfor;
-        private CCWin.SkinControl.SkinPanel pnlMovieDoing;
-        private CCWin.SkinControl.SkinPictureBox ptbNoFileFound;
-        private CCWin.SkinControl.SkinPanel ptbNoDbImg;
-        private CCWin.SkinControl.SkinPanel pnlOnlineUserShow;
-        private CCWin.SkinControl.SkinPanel pnlOnline1;
-        private CCWin.SkinControl.SkinPictureBox ptbOnlineFileScore1;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileTitile1;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileScore1;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileEditor1;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileSubTitile1;
-        private CCWin.SkinControl.SkinLabel skinLabel62;
-        private CCWin.SkinControl.SkinPanel pnlOnlineFileImg1;
-        private CCWin.SkinControl.SkinPanel pnlOnlineFilmPlay1;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox3;
-        private CCWin.SkinControl.SkinPanel pnlOnline2;
-        private CCWin.SkinControl.SkinPictureBox ptbOnlineFileScore2;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileTitile2;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileScore2;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileEditor2;
-        private CCWin.SkinControl.SkinLabel lblOnlineFileSubTitile2;
-        private CCWin.SkinControl.SkinLabel skinLabel64;
-        private CCWin.SkinControl.SkinPanel pnlOnlineFileImg2;
-        private CCWin.SkinControl.SkinPanel pnlOnlineFilmPlay2;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox5;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserShow;
-        private CCWin.SkinControl.SkinPanel pnlDoing1;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserImg1;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox32;
-        private CCWin.SkinControl.SkinLabel lblDoingLastEdit1;
-        private CCWin.SkinControl.SkinLabel lblDoingFinishCount1;
-        private CCWin.SkinControl.SkinLabel lblDoingUserName1;
-        private CCWin.SkinControl.SkinPanel pnlDoing5;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserImg5;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox36;
-        private CCWin.SkinControl.SkinLabel lblDoingUserName5;
-        private CCWin.SkinControl.SkinLabel lblDoingLastEdit5;
-        private CCWin.SkinControl.SkinLabel lblDoingFinishCount5;
-        private CCWin.SkinControl.SkinPanel pnlDoing2;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserImg2;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox33;
-        private CCWin.SkinControl.SkinLabel lblDoingUserName2;
-        private CCWin.SkinControl.SkinLabel lblDoingLastEdit2;
-        private CCWin.SkinControl.SkinLabel lblDoingFinishCount2;
-        private CCWin.SkinControl.SkinPanel pnlDoing4;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserImg4;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox35;
-        private CCWin.SkinControl.SkinLabel lblDoingUserName4;
-        private CCWin.SkinControl.SkinLabel lblDoingLastEdit4;
-        private CCWin.SkinControl.SkinLabel lblDoingFinishCount4;
-        private CCWin.SkinControl.SkinPanel pnlDoing3;
-        private CCWin.SkinControl.SkinPanel pnlDoingUserImg3;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox34;
-        private CCWin.SkinControl.SkinLabel lblDoingUserName3;
-        private CCWin.SkinControl.SkinLabel lblDoingLastEdit3;
-        private CCWin.SkinControl.SkinLabel lblDoingFinishCount3;
-        private CCWin.SkinControl.SkinPanel skinPanel1;
-        private CCWin.SkinControl.SkinPictureBox ptbWaitScore;
-        private CCWin.SkinControl.SkinLabel lblWaitScore;
-        private CCWin.SkinControl.SkinButton btnStartEdit;
-        private CCWin.SkinControl.SkinLabel lblContribute;
-        private CCWin.SkinControl.SkinLabel lblWaitDirector;
-        private CCWin.SkinControl.SkinLabel lblWaitActor;
-        private CCWin.SkinControl.SkinLabel lblWaitType;
-        private CCWin.SkinControl.SkinLabel lblWaitPlace;
-        private CCWin.SkinControl.SkinLabel lblWaitYear;
-        private CCWin.SkinControl.SkinLabel lblWaitMovieTitle;
-        private CCWin.SkinControl.SkinLabel lblWaitGold;
-        private CCWin.SkinControl.SkinLabel lblWaitNum;
-        private CCWin.SkinControl.SkinLabel skinLabel34;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox23;
-        private CCWin.SkinControl.SkinPanel pnlWaitMovieImg;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox2;
-        private CCWin.SkinControl.SkinLabel skinLabel30;
-        private CCWin.SkinControl.SkinLabel skinLabel53;
-        private CCWin.SkinControl.SkinLabel lblWeiAndOnlineNum;
-        private CCWin.SkinControl.SkinPictureBox ptbScore0;
-        private CCWin.SkinControl.SkinPictureBox ptbScore10;
-        private CCWin.SkinControl.SkinLabel lblDoingNum;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox19;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox30;
-        private CCWin.SkinControl.SkinPictureBox ptbScore9;
-        private CCWin.SkinControl.SkinPictureBox ptbScore8;
-        private CCWin.SkinControl.SkinPictureBox ptbScore7;
-        private CCWin.SkinControl.SkinPictureBox ptbScore6;
-        private CCWin.SkinControl.SkinPictureBox ptbScore5;
-        private CCWin.SkinControl.SkinPictureBox ptbScore4;
-        private CCWin.SkinControl.SkinPictureBox ptbScore3;
-        private CCWin.SkinControl.SkinPictureBox ptbScore2;
-        private CCWin.SkinControl.SkinPictureBox ptbScore1;
-        private CCWin.SkinControl.SkinPanel pnlSearchNoFound;
-        private CCWin.SkinControl.SkinTextBox txtDouBanLink;
-        private CCWin.SkinControl.SkinButton btnDouBanLink;
-        private CCWin.SkinControl.SkinLabel skinLabel71;
-        private CCWin.SkinControl.SkinLabel skinLabel69;
-        private CCWin.SkinControl.SkinPictureBox skinPictureBox62;
-        private CCWin.SkinControl.SkinPictureBox ptbNoFound;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsJZ;
-        private System.Windows.Forms.ToolStripMenuItem tsmJZQB;
-        private System.Windows.Forms.ToolStripMenuItem tsmJZDY;
-        private System.Windows.Forms.ToolStripMenuItem tsmJZDSJ;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsOnlineZT;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTQB;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTDS;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTSJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTAJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTBJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnlineZTCJ;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsOfficialZT;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfficialZTQB;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfficialZTWPJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfficialZTLD;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfficialZTZJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfficialZTSZ;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsOfflineZT;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfflineZTQB;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfflineZTSDXX;
-        private System.Windows.Forms.ToolStripMenuItem tsmOfflinePSSBXX;
-        private CCWin.SkinControl.SkinLabel pnlOnlineJZ;
-        private CCWin.SkinControl.SkinLabel pnlOnlineLX;
-        private CCWin.SkinControl.SkinLabel pnlOnlineZT;
-        private CCWin.SkinControl.SkinPanel pnlOnlineImg;
-        private CCWin.SkinControl.SkinPictureBox ptbOnlineSelect;
-        private CCWin.SkinControl.SkinPictureBox ptbOnlineLoading;
-        private CCWin.SkinControl.SkinPanel pnlOnline;
-        private CCWin.SkinControl.SkinTextBox txtOnlineJumpNum;
-        private CCWin.SkinControl.SkinButton btnOnlineEnd;
-        private CCWin.SkinControl.SkinButton btnOnlineNext;
-        private CCWin.SkinControl.SkinButton btnOnlineJump;
-        private CCWin.SkinControl.SkinButton btnOnlineLast;
-        private CCWin.SkinControl.SkinButton btnOnlineFirst;
-        private CCWin.SkinControl.SkinLabel lblOnlineTotalNum;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsConfig;
-        private System.Windows.Forms.ToolStripMenuItem ConfigTSMItem;
-        private System.Windows.Forms.ToolStripMenuItem ToolTSMItem;
-        private System.Windows.Forms.ToolStripMenuItem ScreenCaptureTSMItem;
-        private System.Windows.Forms.ToolStripMenuItem CheckUpdateTSMItem;
-        private System.Windows.Forms.ToolStripMenuItem AboutTSMItem;
-        private CCWin.SkinControl.SkinButton btnBack;
-        private CCWin.SkinControl.SkinButton btnAhead;
-        private CCWin.SkinControl.SkinPanel pnlOnDate;
-        private CCWin.SkinControl.SkinTextBox txtOnDateJumpNum;
-        private CCWin.SkinControl.SkinButton btnOnDateEnd;
-        private CCWin.SkinControl.SkinButton btnOnDateNext;
-        private CCWin.SkinControl.SkinButton btnOnDateJump;
-        private CCWin.SkinControl.SkinButton btnOnDateLast;
-        private CCWin.SkinControl.SkinButton btnOnDateFirst;
-        private CCWin.SkinControl.SkinPictureBox ptbOnDateLoading;
-        private CCWin.SkinControl.SkinPictureBox ptbOnDateSelect;
-        private CCWin.SkinControl.SkinPanel pnlOnDateImg;
-        private CCWin.SkinControl.SkinLabel pnlOnDateZT;
-        private CCWin.SkinControl.SkinLabel pnlOnDateLX;
-        private CCWin.SkinControl.SkinLabel pnlOnDateJZ;
-        private CCWin.SkinControl.SkinLabel lblOnDateTotalNum;
-        private System.Windows.Forms.Timer onDateTimer;
-        private CCWin.SkinControl.SkinContextMenuStrip cmsOnDateZT;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnDateZTQB;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnDateZTSJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnDateZTAJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnDateZTBJ;
-        private System.Windows.Forms.ToolStripMenuItem tsmOnDateZTCJ;
-        private ZenvaRen.UI.AutoDocker autoDockerUF;
     }
 }

@@ -123,7 +123,7 @@ namespace ZenvaRen.UI
             this.TitleColor = System.Drawing.Color.White;
             this.TitleOffset = new System.Drawing.Point(13, 4);
             this.SysBottomClick += new CCWin.CCSkinMain.SysBottomEventHandler(this.UserFileForm_SysBottomClick);
-            // The other program's FormClosing (UserFileForm.5.cs), kept out of the build.
+            // The other program's FormClosing (UserFileForm.Window.cs), kept out of the build.
 #if OTHER_PROGRAM
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UserFileForm_FormClosing);
 #endif
