@@ -59,7 +59,7 @@ namespace ZenvaRen.UI
         public GraphEditorForm()
         {
             InitializeComponent();
-            ((TabControl)tbcMain).Selecting += new TabControlCancelEventHandler(tbcMain_Selecting);
+            tbcMain.Selecting += new TabControlCancelEventHandler(tbcMain_Selecting);
             realFilmType = CommonPara.FilmType.公司.ToString();
         }
         
@@ -90,11 +90,11 @@ namespace ZenvaRen.UI
 
                 PanelChange(pnlEdit, pnlPreview, pnlFilter, pnlSort);//默认选择解说编辑界面
 
-                ((TabPage)tbpRecycle).Tag = false;
-                ((TabPage)tbpRecycle).ImageIndex = 3;
+                tbpRecycle.Tag = false;
+                tbpRecycle.ImageIndex = 3;
 
-                ((TabPage)tbpLibrary).Tag = false;
-                ((TabPage)tbpLibrary).ImageIndex = 5;
+                tbpLibrary.Tag = false;
+                tbpLibrary.ImageIndex = 5;
 
                 // Any running capture process is ended before its executable is deleted, because
                 // the file of a running process cannot be deleted.
@@ -107,9 +107,9 @@ namespace ZenvaRen.UI
                 if (CommonPara.IsOfflineEdit)
                 {
                     //强制跳转到解说片库界面
-                    ((TabPage)tbpLibrary).Tag = true;
-                    ((TabPage)tbpLibrary).ImageIndex = 4;
-                    ((TabControl)tbcMain).SelectTab((TabPage)tbpLibrary);
+                    tbpLibrary.Tag = true;
+                    tbpLibrary.ImageIndex = 4;
+                    tbcMain.SelectTab(tbpLibrary);
                 }
                 else
                 {
@@ -118,7 +118,7 @@ namespace ZenvaRen.UI
                     // the edited movies are not imported.
                     if (CommonPara.IsUserJumpToMovieShow)
                     {
-                        ((TabControl)tbcMain).SelectTab((TabPage)tbpMovie);
+                        tbcMain.SelectTab(tbpMovie);
                     }
                     else
                     {
@@ -156,7 +156,7 @@ namespace ZenvaRen.UI
             {
                 // The confirmation and final save run only when the main tab is the one selected
                 // at closing.
-                if (((TabControl)tbcMain).SelectedTab.Name == "tbpMain")
+                if (tbcMain.SelectedTab.Name == "tbpMain")
                 {
                     ThrowWarningForm("确认保存解说并退出编辑吗？");
                     // IsDoOperate holds the answer from the warning dialog. Saving and cleanup
@@ -232,7 +232,7 @@ namespace ZenvaRen.UI
                     SaveLastEditPageInfo(this.lstEditImage.SelectedIndex + 1);
                 }
                 
-                if ((TabPage)tbcMain.SelectedTab == tbpRecycle)
+                if (tbcMain.SelectedTab == tbpRecycle)
                 {
                     pnlMain.Visible = false;
                     pnlMain.SendToBack();
@@ -258,7 +258,7 @@ namespace ZenvaRen.UI
                     btnReAdd.Visible = false;
                     ImportRecycleImage();
                 }
-                else if ((TabPage)tbcMain.SelectedTab == tbpMain)
+                else if (tbcMain.SelectedTab == tbpMain)
                 {
                     pnlMain.Visible = true;
                     pnlMain.BringToFront();
@@ -279,7 +279,7 @@ namespace ZenvaRen.UI
                         btnFilter_Click(null, null);
                     }
                 }
-                else if ((TabPage)tbcMain.SelectedTab == tbpMovie)
+                else if (tbcMain.SelectedTab == tbpMovie)
                 {
                     pnlMain.Visible = false;
                     pnlMain.SendToBack();
@@ -305,7 +305,7 @@ namespace ZenvaRen.UI
                         Directory.CreateDirectory(CommonPara.GmDocumentPath + "\\GraphMovieShow");
                     }
                 }
-                else if ((TabPage)tbcMain.SelectedTab == tbpLibrary)
+                else if (tbcMain.SelectedTab == tbpLibrary)
                 {
                     pnlMain.Visible = false;
                     pnlMain.SendToBack();
@@ -453,7 +453,7 @@ namespace ZenvaRen.UI
                             btnJump_Click(null, null);
                         }
                     }
-                    else if ((TabPage)tbcMain.SelectedTab == tbpRecycle)//回收站界面
+                    else if (tbcMain.SelectedTab == tbpRecycle)//回收站界面
                     {
                         if (e.KeyData == Keys.Return)
                         {
@@ -787,8 +787,8 @@ namespace ZenvaRen.UI
                 }
 
                 //当前加载有数据则激活回收站界面
-                ((TabPage)tbpRecycle).Tag = true;
-                ((TabPage)tbpRecycle).ImageIndex = 2;
+                tbpRecycle.Tag = true;
+                tbpRecycle.ImageIndex = 2;
                 #endregion
 
                 #endregion

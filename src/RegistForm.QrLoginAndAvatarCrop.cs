@@ -232,10 +232,10 @@ namespace ZenvaRen.UI
                 // Maximum is left unchanged.
                 for (int i = 0; i < 1000; i++)
                 {
-                    float testValue;
-                    testValue = i / 100f;
+                    float fRatio;
+                    fRatio = i / 100f;
                     //按倍数计算矩形的宽高
-                    posterRect.Width = (int)(ptbUserSelImage.Width * testValue);
+                    posterRect.Width = (int)(ptbUserSelImage.Width * fRatio);
                     // The height follows the edit aspect ratio. Integer division truncates it, so
                     // the rectangle can come out one pixel shorter than the exact ratio.
                     posterRect.Height = posterRect.Width * userImgEditHeight / userImgEditWidth;
@@ -434,7 +434,7 @@ namespace ZenvaRen.UI
                 //字节流
                 byte[] by = new byte[1024];
                 //返回值
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 // The response is copied in 1024-byte chunks until Read returns 0. An empty body
                 // therefore produces an empty file.
                 while (osize > 0)
@@ -444,7 +444,7 @@ namespace ZenvaRen.UI
                     //写入最终结果文件
                     so.Write(by, 0, osize);
                     //继续写入数据文件
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
                     //每写入一段的时候刷新一下界面
                     Application.DoEvents();
                 };
