@@ -388,9 +388,9 @@ namespace ZenvaRen.UI
             {
                 if (ptbSmallImageEdit.Image != null)
                 {
-                    float fRadio = tbSmallImage.Value / 100F;
+                    float fRatio = tbSmallImage.Value / 100F;
 
-                    posterSmallImgRect.Width = (int)(ptbSmallImageEdit.Width * fRadio);                 //控制选择框大小
+                    posterSmallImgRect.Width = (int)(ptbSmallImageEdit.Width * fRatio);                 //控制选择框大小
                     // The height follows the edit aspect ratio from the width. For example, with a
                     // 960x540 ratio, a 480-pixel-wide frame gets 480*540/960 = 270 pixels of
                     // height. Integer division drops any remainder.
@@ -428,15 +428,15 @@ namespace ZenvaRen.UI
         {
             try
             {
-                Point pointll = ptbSmallImageEdit.PointToClient(Control.MousePosition);
+                Point mousePoint = ptbSmallImageEdit.PointToClient(Control.MousePosition);
 
                 // The hit test includes the frame's edges. A press outside the frame clears
                 // canMove, so the following MouseMove events do nothing.
-                if (pointll.X >= posterSmallImgRect.X && pointll.X <= posterSmallImgRect.X + posterSmallImgRect.Width && pointll.Y >= posterSmallImgRect.Y && pointll.Y <= posterSmallImgRect.Y + posterSmallImgRect.Height)
+                if (mousePoint.X >= posterSmallImgRect.X && mousePoint.X <= posterSmallImgRect.X + posterSmallImgRect.Width && mousePoint.Y >= posterSmallImgRect.Y && mousePoint.Y <= posterSmallImgRect.Y + posterSmallImgRect.Height)
                 {
                     canMove = true;
-                    mouseLocationX = pointll.X;
-                    mouseLocationY = pointll.Y;
+                    mouseLocationX = mousePoint.X;
+                    mouseLocationY = mousePoint.Y;
                 }
                 else
                 {
@@ -616,10 +616,10 @@ namespace ZenvaRen.UI
                         posterFirstPageEditWidth = 960;           //编辑框默认的大小
                         posterFirstPageEditHeight = 540;
 
-                        Bitmap bitip = new Bitmap(Image.FromFile(openFile.FileName));             //用Image.FromFile方法生成Image类，再用Bitmap函数转为位图类
+                        Bitmap importedImage = new Bitmap(Image.FromFile(openFile.FileName));             //用Image.FromFile方法生成Image类，再用Bitmap函数转为位图类
                         // The minimum of 960x540 matches the default edit size set just above, so
                         // the crop can always reach full size.
-                        if (bitip.Width < 960 || bitip.Height < 540)
+                        if (importedImage.Width < 960 || importedImage.Height < 540)
                         {
                             ThrowPromptForm("图片尺寸太小~");
                             return;
@@ -628,19 +628,19 @@ namespace ZenvaRen.UI
                         {
                             posterFirstPageSelectPath = openFile.FileName;
 
-                            Bitmap bitss = new Bitmap(Image.FromFile(posterFirstPageSelectPath));
-                            if (bitss.Width >= AreaWidth)
+                            Bitmap editImage = new Bitmap(Image.FromFile(posterFirstPageSelectPath));
+                            if (editImage.Width >= AreaWidth)
                             {
                                 ptbFirstPageEdit.Width = AreaWidth;
                                 // This fits only images at least AreaWidth wide, keeping their
                                 // aspect ratio. For example, a 2000x1500 image with AreaWidth 800
                                 // gets height 1500*800/2000 = 600. If AreaHeight is 500, it is
                                 // refitted to 500 high and 2000*500/1500 = 666 wide.
-                                ptbFirstPageEdit.Height = bitss.Height * AreaWidth / bitss.Width;
+                                ptbFirstPageEdit.Height = editImage.Height * AreaWidth / editImage.Width;
                                 if (ptbFirstPageEdit.Height >= AreaHeight)
                                 {
                                     ptbFirstPageEdit.Height = AreaHeight;
-                                    ptbFirstPageEdit.Width = bitss.Width * AreaHeight / bitss.Height;
+                                    ptbFirstPageEdit.Width = editImage.Width * AreaHeight / editImage.Height;
                                 }
                             }
                             // The old frame is reset before the slider is zeroed, so no frame from
@@ -694,9 +694,9 @@ namespace ZenvaRen.UI
             {
                 if (ptbFirstPageEdit.Image != null)
                 {
-                    float fRadio = tbFirstImage.Value / 100F;
+                    float fRatio = tbFirstImage.Value / 100F;
 
-                    posterFirstPageRect.Width = (int)(ptbFirstPageEdit.Width * fRadio);                                         //控制选择框大小
+                    posterFirstPageRect.Width = (int)(ptbFirstPageEdit.Width * fRatio);                                         //控制选择框大小
                     posterFirstPageRect.Height = posterFirstPageRect.Width * posterFirstPageEditHeight / posterFirstPageEditWidth;     //控制选择框大小
 
                     if ((posterFirstPageRect.X + posterFirstPageRect.Width > ptbFirstPageEdit.Width) || (posterFirstPageRect.Y + posterFirstPageRect.Height > ptbFirstPageEdit.Height))
@@ -728,13 +728,13 @@ namespace ZenvaRen.UI
         {
             try
             {
-                Point pointll = ptbFirstPageEdit.PointToClient(Control.MousePosition);
+                Point mousePoint = ptbFirstPageEdit.PointToClient(Control.MousePosition);
 
-                if (pointll.X >= posterFirstPageRect.X && pointll.X <= posterFirstPageRect.X + posterFirstPageRect.Width && pointll.Y >= posterFirstPageRect.Y && pointll.Y <= posterFirstPageRect.Y + posterFirstPageRect.Height)
+                if (mousePoint.X >= posterFirstPageRect.X && mousePoint.X <= posterFirstPageRect.X + posterFirstPageRect.Width && mousePoint.Y >= posterFirstPageRect.Y && mousePoint.Y <= posterFirstPageRect.Y + posterFirstPageRect.Height)
                 {
                     canMove = true;
-                    mouseLocationX = pointll.X;
-                    mouseLocationY = pointll.Y;
+                    mouseLocationX = mousePoint.X;
+                    mouseLocationY = mousePoint.Y;
                 }
                 else
                 {

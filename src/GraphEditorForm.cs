@@ -55,7 +55,7 @@ namespace ZenvaRen.UI
 
         private  string zipPackageName;    //存储电影包的名称要有文件类型的后缀名
         private  string realFilmType;      //添加电影时使用
-        #region VBF
+        #region 控件
         private List<string> movieImageList;
         private ImageList imageTabList;
         private SkinTabControl tbcMain;

@@ -544,8 +544,7 @@ namespace ZenvaRen.UI
             try
             {
                 Bitmap srcBmp = (Bitmap)img;
-                Bitmap Bmp_new = srcBmp.Clone(new Rectangle(0, 440, 900, 160), srcBmp.PixelFormat);
-                Bmp = Bmp_new;
+                Bmp = srcBmp.Clone(new Rectangle(0, 440, 900, 160), srcBmp.PixelFormat);
                 System.Drawing.Imaging.BitmapData TempData = new System.Drawing.Imaging.BitmapData();
                 Bmp.LockBits(new Rectangle(0, 0, 900, 160), System.Drawing.Imaging.ImageLockMode.ReadWrite, Bmp.PixelFormat, TempData);
                 ImagePointer = TempData.Scan0;

@@ -49,7 +49,6 @@ namespace ZenvaRen.UI
         private bool isLoginSuccess = false;
         //扫码相关
         private string qrCode = CommonMethod.GetMD5("gms" + DateTime.Now.ToFileTime() + CommonMethod.GetMacByWMI()[0]);
-        private bool isLoginSucccess = false;
         private Thread QrCodeThread;
         #endregion
 
