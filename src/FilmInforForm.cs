@@ -619,7 +619,7 @@ namespace ZenvaRen.UI
                         Bitmap importedImage = new Bitmap(Image.FromFile(openFile.FileName));             //用Image.FromFile方法生成Image类，再用Bitmap函数转为位图类
                         // The minimum of 960x540 matches the default edit size set just above, so
                         // the crop can always reach full size.
-                        if (importedImage.Width < 960 || importedImage.Height < 540)
+                        if (importedImage.Width < posterFirstPageEditWidth || importedImage.Height < posterFirstPageEditHeight)
                         {
                             ThrowPromptForm("图片尺寸太小~");
                             return;
