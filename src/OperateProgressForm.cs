@@ -113,6 +113,24 @@ namespace ZenvaRen.UI
         }
 
         /// <summary>
+        /// Posts Close to the UI thread from the worker; nothing to do if the user already closed the window.
+        /// </summary>
+        private void CloseFromWorker()
+        {
+            try
+            {
+                this.BeginInvoke(new EventHandler((sender, e) =>
+                {
+                    Close();
+                }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The window has already been closed and disposed.
+            }
+        }
+
+        /// <summary>
         /// 打包作品
         /// </summary>
         private void ExportFile()
@@ -153,17 +171,7 @@ namespace ZenvaRen.UI
             {
                 // Whatever the outcome, the form closes once the work ends. The close is posted to
                 // the UI thread because this code runs on the worker thread.
-                try
-                {
-                    this.BeginInvoke(new EventHandler((sender, e) =>
-                    {
-                        Close();
-                    }));
-                }
-                catch (InvalidOperationException)
-                {
-                    // The window has already been closed and disposed.
-                }
+                CloseFromWorker();
             }
         }
 
@@ -199,17 +207,7 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                try
-                {
-                    this.BeginInvoke(new EventHandler((sender, e) =>
-                    {
-                        Close();
-                    }));
-                }
-                catch (InvalidOperationException)
-                {
-                    // The window has already been closed and disposed.
-                }
+                CloseFromWorker();
             }
         }
 
@@ -270,17 +268,7 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                try
-                {
-                    this.BeginInvoke(new EventHandler((sender, e) =>
-                    {
-                        Close();
-                    }));
-                }
-                catch (InvalidOperationException)
-                {
-                    // The window has already been closed and disposed.
-                }
+                CloseFromWorker();
             }
         }
 
@@ -344,17 +332,7 @@ namespace ZenvaRen.UI
             }
             finally
             {
-                try
-                {
-                    this.BeginInvoke(new EventHandler((sender, e) =>
-                    {
-                        Close();
-                    }));
-                }
-                catch (InvalidOperationException)
-                {
-                    // The window has already been closed and disposed.
-                }
+                CloseFromWorker();
             }
         }
 
