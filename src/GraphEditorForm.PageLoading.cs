@@ -402,6 +402,8 @@ namespace ZenvaRen.UI
                                               "", "", imgSaveFormat);
                     }
                 }
+                imgConImage.Dispose();
+                fs.Close();
                 // A GIF is loaded straight from file so all of its frames are kept. Other formats
                 // go through ImageToBitmap.
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
@@ -547,6 +549,8 @@ namespace ZenvaRen.UI
                                               "", "", imgSaveFormat);
                     }
                 }
+                imgConImage.Dispose();
+                fs.Close();
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
                 {
                     ptbPreview.Image = System.Drawing.Image.FromFile(Path.GetFullPath(tempImg));
@@ -623,6 +627,8 @@ namespace ZenvaRen.UI
                                               "", "", imgSaveFormat);
                     }
                 }
+                imgConImage.Dispose();
+                fs.Close();
                 if (Path.GetExtension(tempImg).ToUpper() == ".GIF")
                 {
                     showImgPtb.Image = System.Drawing.Image.FromFile(Path.GetFullPath(tempImg));

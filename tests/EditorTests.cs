@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using CCWin;
 using Gdu.WinFormUI;
@@ -76,6 +78,16 @@ namespace ZenvaRen.Tests
             return Ui.Find<Control>(form, name).Text;
         }
 
+        /// <summary>How many files of the folder this process holds open.</summary>
+        private static int OpenFilesIn(string folder)
+        {
+            ProcessStartInfo ls = new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+            using (Process process = Process.Start(ls))
+            {
+                return process.StandardOutput.ReadToEnd().Split('\n').Count(line => line.Contains(folder.Replace('\\', '/') + "/"));
+            }
+        }
+
         /// <summary>A work folder of n images p1..pn without a script.</summary>
         private static string ImageFolder(int n)
         {
@@ -137,6 +149,7 @@ namespace ZenvaRen.Tests
                 Assert.Equal(2, Ui.Find<ListBox>(form, "lstEditImage").SelectedIndex);
                 Assert.Equal(new object[] { Caption1, "第3页（共3页）", "2/3" }, new object[] { Text(form, "rtbEditInfo"), Text(form, "lblCurPageNum"), Text(form, "lblFinishInfo") });
                 Assert.Equal(Caption3, Script(work)["p3.png"]);
+                Assert.Equal(0, OpenFilesIn(work));
             }
         }
 
@@ -257,6 +270,7 @@ namespace ZenvaRen.Tests
                 Ui.Pump();
                 Assert.NotNull(Ui.Find<PictureBox>(form, "ptbSource").Image);
                 Assert.Equal(Caption1, Text(form, "lblSourceInfor"));
+                Assert.Equal(0, OpenFilesIn(work));
                 Ui.Click(form, "btnSortInsert");
                 Assert.Equal(new[] { "p1.png", "p3.png", "p2.png" }, aim.Items.Cast<string>());
                 Ui.Click(form, "btnSaveSort");
@@ -278,6 +292,7 @@ namespace ZenvaRen.Tests
                 Assert.Equal(new[] { "p3.png", "p1.png" }, Script(work).Keys);
                 Assert.Equal(new[] { work + "\\p2.png" }, Recycled(work).Keys);
                 Assert.Equal(new object[] { true, "（1/2）", Caption3 }, new object[] { Ui.Find<Control>(form, "pnlPreview").Visible, Text(form, "lblPreview"), Text(form, "lblCommentShow") });
+                Assert.Equal(0, OpenFilesIn(work));
                 Key(form, Keys.Down);
                 Assert.Equal(new object[] { "（2/2）", Caption1, 1 }, new object[] { Text(form, "lblPreview"), Text(form, "lblCommentShow"), Ui.Find<ListBox>(form, "lstPreview").SelectedIndex });
                 GMTrackBar track = Ui.Find<GMTrackBar>(form, "tbPreview");
