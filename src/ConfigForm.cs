@@ -67,7 +67,13 @@ namespace ZenvaRen.UI
         GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara); // 保存配置参数
         if (chkAutoRun.Checked)
         {
-          SetAutoRun(Application.ExecutablePath, true);
+          // 注册表写不进（没有管理员权限）：不记为开机启动，并告知用户
+          if (!SetAutoRun(Application.ExecutablePath, true))
+          {
+            ConfigPara.Instance.AppAutoRunPara = 0;
+            GraphScriptOperate.SaveConfigParaToXml(CommonPara.GmDocumentPath + "\\GraphMoviePara\\" + CommonPara.GraphEditorPara);
+            new PromptForm("开机启动设置失败，请以管理员身份运行后再试~").ShowDialog();
+          }
         }
         else
         {
@@ -94,7 +100,8 @@ namespace ZenvaRen.UI
     /// </summary>
     /// <param name="fileName">要启动程序的路径</param>
     /// <param name="isAutoRun">是否开机启动</param>
-    private void SetAutoRun(string fileName, bool isAutoRun)
+    /// <returns>注册表是否写成</returns>
+    private bool SetAutoRun(string fileName, bool isAutoRun)
     {
       RegistryKey reg = null;
       try
@@ -102,12 +109,12 @@ namespace ZenvaRen.UI
         // A missing executable leaves the registry untouched.
         if (!System.IO.File.Exists(fileName))
         {
-          return;
+          return false;
         }
         // 截取文件名
         string name = fileName.Substring(fileName.LastIndexOf("\\") + 1);
         // Writing under HKEY_LOCAL_MACHINE normally needs administrator rights. Without them this
-        // call throws, and the failure is only logged. The value name is the file name alone, so
+        // call throws, and the failure is logged and returned. The value name is the file name alone, so
         // "C:\App\Tool.exe" is stored as "Tool.exe".
         reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
         if (reg == null)
@@ -123,10 +130,12 @@ namespace ZenvaRen.UI
           // Passing false means a value that is already absent is not an error.
           reg.DeleteValue(name, false);
         }
+        return true;
       }
       catch (Exception ex)
       {
         CommonMethod.LogException(ex);
+        return false;
       }
       finally
       {
