@@ -686,7 +686,7 @@ namespace ZenvaRen.UI
                 key = key.CreateSubKey("shell");
                 key = key.CreateSubKey("open");
                 key = key.CreateSubKey("command");
-                key.SetValue("", string.Format("{0} %1", strAppPath));  //设置关联程序
+                key.SetValue("", string.Format("\"{0}\" \"%1\"", strAppPath));  //设置关联程序
 
                 key = Registry.ClassesRoot.OpenSubKey(openWithName, true);
                 key = key.CreateSubKey("DefaultIcon");

@@ -1281,7 +1281,7 @@ namespace ZenvaRen.UI
             key = key.CreateSubKey("shell");
             key = key.CreateSubKey("open");
             key = key.CreateSubKey("command");
-            key.SetValue("", string.Format("{0} %1", appPath));
+            key.SetValue("", string.Format("\"{0}\" \"%1\"", appPath));
             key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(extendDefaultSet, true);
             key = key.CreateSubKey("DefaultIcon");
             key.SetValue("", string.Format("{0},0", appPath));
